@@ -840,6 +840,8 @@ namespace aldenor.DGM_VD
                 dProzent = ((iAnzahlInner + iZaehlerInner) * 100.0 / iAnzahlInner / 2.0);
 				this.m_clVdDocument.MeterProgress.SetProgressBarPercent(dProzent);
             }
+            clPoly.Layer = this.m_clVdDocument.Layers.FindName(csLayer);
+            this.m_clVdDocument.Model.Entities.AddItem(clPoly);
             this.m_clVdDocument.MeterProgress.stop();
 
             this.m_clVdDocument.Redraw(true);
