@@ -508,8 +508,7 @@ namespace obmeno.Plan
 
     /// <summary>
     /// Builds the layout only when no layout of this name exists yet. If it already exists, it is
-    /// only activated, and only line 3 is added again. Returns false only when the layout cannot be
-    /// created.
+    /// only activated. Returns false only when the layout cannot be created.
     /// </summary>
     public bool DefinePrintLayout(vdDocument vdDoc, string csBaustelle)
     {
@@ -665,13 +664,10 @@ namespace obmeno.Plan
           vdDoc.ActiveLayOut.Entities.AddItem(clText1);
 
         }
-      }
 
       //Headline ist immer kleiner
       if (this.WithLine3)
       {
-        // Line 3 is outside the creation block, so each call on an existing layout adds another
-        // copy of it.
         clTextInsertPoint.y -= dTextHeight * 0.75 * 1.5;
         strText = this.ReplaceStdTextVars(Line3, csBaustelle);
         clText = new vdText();
@@ -688,6 +684,7 @@ namespace obmeno.Plan
         clText.Rotation = 0;
         vdDoc.ActiveLayOut.Entities.AddItem(clText);
 
+      }
       }
 
       vdDoc.ActiveLayOut = actLayOut;

@@ -340,7 +340,6 @@ namespace obmeno.Plan
               }
             }
           }
-          lyNew = clVDpro.Layers.Add(csLayerName);
         }
         return lyNew;
       }
@@ -364,7 +363,7 @@ namespace obmeno.Plan
       for (int i = Count - 1; i >= 0; i--)
       {
         clls = this[i];
-        vdLay = GetOrCreateLayer(clVDpro, clls.m_csName, null);
+        vdLay = GetOrCreateLayer(clVDpro, clls.m_csName);
 
         if (vdLay == null)
         {

@@ -7,7 +7,7 @@ namespace aldenor.GEO
     public class Point3D
     {
         /// <summary>Toleranz für den Lagevergleich.</summary>
-        public const double EPS = 1e-6;
+        private const double EPS = 1e-6;
 
         private double m_dX;
         private double m_dY;

@@ -86,19 +86,12 @@ namespace aldenor.VDRAW
             vdDoc.Prompt(string.IsNullOrEmpty(csArg) ? csMsg : csMsg + " " + csArg);
         }
 
-        public static void MsgErrCommand(vdDocument vdDoc, string csMsg, Exception clEx)
-        {
-            MsgErrCommand(vdDoc, csMsg, clEx == null ? null : clEx.Message);
-        }
-
         /// <summary>Punkt vom Benutzer; bei Abbruch ist Pkt ein Nullpunkt.</summary>
         public static StatusCode GetPoint(vdDocument vdDoc, out gPoint Pkt, string csPrompt, int nOption)
         {
             vdDoc.Prompt(csPrompt);
             StatusCode status = vdDoc.ActionUtility.getUserPoint(out Pkt);
             vdDoc.Prompt(null);
-            if (Pkt == null)
-                Pkt = new gPoint();
             return status;
         }
 

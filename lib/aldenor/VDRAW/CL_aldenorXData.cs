@@ -18,8 +18,6 @@ namespace aldenor.VDRAW
             m_csApplicationName = csApplicationName ?? "";
         }
 
-        public string ApplicationName { get { return m_csApplicationName; } }
-
         public int Count { get { return m_liWerte.Count; } }
 
         public object this[int i] { get { return m_liWerte[i]; } }
