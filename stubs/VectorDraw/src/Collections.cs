@@ -11,11 +11,10 @@ using VectorDraw.Professional.vdPrimaries;
 namespace VectorDraw.Professional.vdCollections
 {
   /// <summary>Entitätenliste eines Layouts.</summary>
-  [Serializable]
   public class Entities : IEnumerable<vdFigure>
   {
     internal List<vdFigure> m_Liste = new List<vdFigure>();
-    [NonSerialized] internal vdDocument m_Doc;
+    internal vdDocument m_Doc;
 
     public int Count => m_Liste.Count;
     public vdFigure this[int i] => m_Liste[i];
@@ -23,7 +22,7 @@ namespace VectorDraw.Professional.vdCollections
     /// <summary>Hängt an, vergibt den Handle und merkt den Schritt für Undo.</summary>
     public bool AddItem(vdFigure fig)
     {
-      if (fig == null || m_Liste.Contains(fig)) return false;
+      if (fig == null) return false;
       m_Liste.Add(fig);
       m_Doc?.Registrieren(fig);
       return true;
@@ -102,11 +101,10 @@ namespace VectorDraw.Professional.vdCollections
   }
 
   /// <summary>Layertabelle; Layer "0" ist immer vorhanden.</summary>
-  [Serializable]
   public class vdLayers : IEnumerable<vdLayer>
   {
     private readonly List<vdLayer> m_Liste = new List<vdLayer>();
-    [NonSerialized] internal vdDocument m_Doc;
+    internal vdDocument m_Doc;
 
     public int Count => m_Liste.Count;
     public vdLayer this[int i] => m_Liste[i];
@@ -131,11 +129,10 @@ namespace VectorDraw.Professional.vdCollections
   }
 
   /// <summary>Die Papierlayouts (ohne Model).</summary>
-  [Serializable]
   public class vdLayoutCollection : IEnumerable<vdLayout>
   {
     private readonly List<vdLayout> m_Liste = new List<vdLayout>();
-    [NonSerialized] internal vdDocument m_Doc;
+    internal vdDocument m_Doc;
 
     public int Count => m_Liste.Count;
     public vdLayout this[int i] => m_Liste[i];
@@ -163,7 +160,6 @@ namespace VectorDraw.Professional.vdCollections
   }
 
   /// <summary>Bilddateien des Dokuments.</summary>
-  [Serializable]
   public class vdImages : IEnumerable<vdImageDef>
   {
     private readonly List<vdImageDef> m_Liste = new List<vdImageDef>();
@@ -182,11 +178,12 @@ namespace VectorDraw.Professional.vdCollections
       return d;
     }
 
-    internal vdImageDef Uebernehmen(vdImageDef d)
+    /// <summary>Bilddatei dieses Namens oder neu (ohne die Datei zu lesen).</summary>
+    internal vdImageDef Neu(string datei)
     {
-      vdImageDef v = m_Liste.FirstOrDefault(i => string.Equals(i.FileName, d.FileName, StringComparison.OrdinalIgnoreCase));
-      if (v == null) m_Liste.Add(v = d);
-      return v;
+      vdImageDef d = m_Liste.FirstOrDefault(i => string.Equals(i.FileName, datei, StringComparison.OrdinalIgnoreCase));
+      if (d == null) m_Liste.Add(d = new vdImageDef { FileName = datei });
+      return d;
     }
 
     public IEnumerator<vdImageDef> GetEnumerator() => m_Liste.GetEnumerator();

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Windows.Forms;
 using VectorDraw.Actions;
@@ -29,12 +28,11 @@ namespace VectorDraw.Professional.vdObjects
   }
 
   /// <summary>Farbe: nach Layer, Vordergrund, Farbindex (ACI) oder fester Farbe.</summary>
-  [Serializable]
   public class vdColor
   {
     public enum ColorType { ByLayer = 0, ByBlock = 1, ByForeGround = 2, ByColor = 3 }
-    private Color m_Farbe = Color.Black;
-    private int m_Index = -1;
+    internal Color m_Farbe = Color.Black;
+    internal int m_Index = -1;
 
     public ColorType Type { get; set; }
     public vdColor() { }
@@ -57,7 +55,6 @@ namespace VectorDraw.Professional.vdObjects
   }
 
   /// <summary>Punktliste einer Führungslinie oder Polylinie.</summary>
-  [Serializable]
   public class Vertexes : List<gPoint> { }
 
   /// <summary>Filter für vdSelection.FilterSelect.</summary>
@@ -78,7 +75,6 @@ namespace VectorDraw.Professional.vdObjects
     public PDFExportPropertiesFlags PDFExportProperties { get; set; }
   }
 
-  [Serializable]
   public class PrinterScale
   {
     public double Papier { get; }
@@ -87,7 +83,6 @@ namespace VectorDraw.Professional.vdObjects
   }
 
   /// <summary>Seitenränder in mm.</summary>
-  [Serializable]
   public class MARGINS
   {
     public int Left, Top, Right, Bottom;
@@ -95,7 +90,6 @@ namespace VectorDraw.Professional.vdObjects
   }
 
   /// <summary>Druckeinstellungen eines Layouts; SaveAs(.pdf) richtet sich danach.</summary>
-  [Serializable]
   public class vdPrinter
   {
     public PrinterScale PrintScale { get; set; } = new PrinterScale(1, 1);
@@ -185,8 +179,9 @@ namespace VectorDraw.Professional.vdObjects
       List<vdFigure> schritt = m_Doc.m_Undo[m_Doc.m_Undo.Count - 1];
       m_Doc.m_Undo.RemoveAt(m_Doc.m_Undo.Count - 1);
       m_Doc.m_Schritt = null;
+      var weg = new HashSet<vdFigure>(schritt);
       foreach (vdLayout l in m_Doc.AlleLayouts())
-        l.Entities.m_Liste.RemoveAll(schritt.Contains);
+        l.Entities.m_Liste.RemoveAll(weg.Contains);
       m_Doc.Redraw(true);
       return true;
     }
@@ -243,7 +238,6 @@ namespace VectorDraw.Professional.vdObjects
   /// <summary>Zeichnungsdokument: Layer, Layouts, Entitäten, Auswahlen, Undo.</summary>
   public class vdDocument
   {
-    [Serializable]
     internal class Inhalt
     {
       public vdLayers Layers = new vdLayers();
@@ -370,7 +364,7 @@ namespace VectorDraw.Professional.vdObjects
     public MemoryStream ToStream()
     {
       var ms = new MemoryStream();
-      new BinaryFormatter().Serialize(ms, m_Inhalt);
+      Speicher.Schreiben(ms, m_Inhalt);
       ms.Position = 0;
       return ms;
     }
@@ -378,7 +372,7 @@ namespace VectorDraw.Professional.vdObjects
     public bool LoadFromMemory(MemoryStream ms)
     {
       ms.Position = 0;
-      Setzen((Inhalt)new BinaryFormatter().Deserialize(ms));
+      Setzen(Speicher.Lesen(ms, this));
       FileName = "";
       IsModified = false;
       return true;
@@ -388,19 +382,18 @@ namespace VectorDraw.Professional.vdObjects
     public bool MergeSelection(vdSelection auswahl)
     {
       List<vdFigure> quelle = auswahl.Where(f => f != null && !f.Deleted).ToList();
-      var ms = new MemoryStream();
-      var bf = new BinaryFormatter();
-      bf.Serialize(ms, quelle);
-      ms.Position = 0;
-      var kopie = (List<vdFigure>)bf.Deserialize(ms);
+      foreach (vdFigure f in quelle)
+      {
+        LayerUebernehmen(f.Layer);
+        if (f is vdLeader l && l.LeaderMText != null) LayerUebernehmen(l.LeaderMText.Layer);
+      }
+      List<vdFigure> kopie = Speicher.Kopieren(quelle, this);
       Gruppe(() =>
       {
         foreach (vdFigure f in kopie)
         {
-          LayerUebernehmen(f);
-          if (f is vdLeader l && l.LeaderMText != null) LayerUebernehmen(l.LeaderMText);
-          if (f is vdImage b && b.ImageDefinition != null) b.ImageDefinition = Images.Uebernehmen(b.ImageDefinition);
           f.m_Handle = null;
+          if (f is vdLeader l && l.LeaderMText != null) l.LeaderMText.m_Handle = null;
           Model.Entities.AddItem(f);
         }
       });
@@ -408,16 +401,11 @@ namespace VectorDraw.Professional.vdObjects
       return kopie.Count > 0;
     }
 
-    private void LayerUebernehmen(vdFigure f)
+    private void LayerUebernehmen(vdLayer l)
     {
-      if (f.Layer == null) return;
-      vdLayer ziel = Layers.FindName(f.Layer.Name);
-      if (ziel == null)
-      {
-        ziel = Layers.Add(f.Layer.Name);
-        ziel.On = f.Layer.On; ziel.Frozen = f.Layer.Frozen; ziel.Lock = f.Layer.Lock; ziel.PenColor = f.Layer.PenColor;
-      }
-      f.Layer = ziel;
+      if (l == null || Layers.FindName(l.Name) != null) return;
+      vdLayer ziel = Layers.Add(l.Name);
+      ziel.On = l.On; ziel.Frozen = l.Frozen; ziel.Lock = l.Lock; ziel.PenColor = new vdColor(l.PenColor);
     }
 
     /// <summary>Sucht eine nicht gelöschte Figur aller Layouts nach Handle.</summary>

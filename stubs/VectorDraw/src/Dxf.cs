@@ -55,6 +55,7 @@ namespace VectorDraw.Professional.vdObjects
         f.SetUnRegisterDocument(doc);
         f.Layer = doc.Layers.Add(Wert(g, 8) ?? "0");
         if (Wert(g, 62) != null) f.PenColor = new vdColor { ColorIndex = I(Wert(g, 62)) };
+        if (Wert(g, 420) != null) f.PenColor = new vdColor { SystemColor = System.Drawing.Color.FromArgb(255, System.Drawing.Color.FromArgb(I(Wert(g, 420)))) };
         doc.Model.Entities.AddItem(f);
       }
     }
@@ -160,7 +161,10 @@ namespace VectorDraw.Professional.vdObjects
           continue;
         }
         G(0, typ); G(8, f.Layer?.Name ?? "0");
-        if (f.PenColor != null && f.PenColor.ColorIndex >= 0) G(62, f.PenColor.ColorIndex);
+        vdColor c = f.PenColor;
+        if (c != null && c.ColorIndex >= 0) G(62, c.ColorIndex);
+        else if (c?.Type == vdColor.ColorType.ByForeGround) G(62, 7);
+        else if (c?.Type == vdColor.ColorType.ByColor) G(420, c.SystemColor.ToArgb() & 0xFFFFFF);
         switch (f)
         {
           case vdLine l: Pt(10, l.StartPoint); Pt(11, l.EndPoint); break;

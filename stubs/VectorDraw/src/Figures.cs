@@ -12,7 +12,6 @@ using VectorDraw.Professional.vdPrimaries;
 namespace VectorDraw.Professional.vdPrimaries
 {
   /// <summary>Basis aller Objekte mit Handle.</summary>
-  [Serializable]
   public class vdObject
   {
     internal vdHandle m_Handle;
@@ -20,10 +19,9 @@ namespace VectorDraw.Professional.vdPrimaries
   }
 
   /// <summary>Basis aller Zeichnungsobjekte.</summary>
-  [Serializable]
   public class vdFigure : vdObject
   {
-    [NonSerialized] internal vdDocument m_Doc;
+    internal vdDocument m_Doc;
     public bool Deleted { get; set; }
     public vdColor PenColor { get; set; } = new vdColor();
     /// <summary>Linienbreite in Zeichnungseinheiten (DXF-Gruppe 43 bei Polylinien).</summary>
@@ -49,7 +47,6 @@ namespace VectorDraw.Professional.vdPrimaries
   }
 
   /// <summary>Layer mit Name und Zustand.</summary>
-  [Serializable]
   public class vdLayer
   {
     public string Name { get; set; }
@@ -61,7 +58,6 @@ namespace VectorDraw.Professional.vdPrimaries
   }
 
   /// <summary>Modell- oder Papierbereich mit eigener Entitätenliste und Ansicht.</summary>
-  [Serializable]
   public class vdLayout
   {
     public string Name { get; set; }
@@ -78,10 +74,9 @@ namespace VectorDraw.Professional.vdPrimaries
   }
 
   /// <summary>Bilddatei, wie sie Images.Add liefert.</summary>
-  [Serializable]
   public class vdImageDef
   {
-    [NonSerialized] private Bitmap m_Bild;
+    private Bitmap m_Bild;
     public string FileName { get; internal set; }
     internal int m_Breite = 1, m_Hoehe = 1;
     internal Bitmap Bild
@@ -122,7 +117,6 @@ namespace VectorDraw.Professional.vdPrimaries
 
 namespace VectorDraw.Professional.vdFigures
 {
-  [Serializable]
   public class vdLine : vdFigure
   {
     public gPoint StartPoint { get; set; } = new gPoint();
@@ -130,14 +124,12 @@ namespace VectorDraw.Professional.vdFigures
     internal override void Zeichnen(Zeichner z, Color c) => z.Linie(StartPoint.x, StartPoint.y, EndPoint.x, EndPoint.y, c);
   }
 
-  [Serializable]
   public class vdPoint : vdFigure
   {
     public gPoint InsertionPoint { get; set; } = new gPoint();
     internal override void Zeichnen(Zeichner z, Color c) => z.Punkt(InsertionPoint.x, InsertionPoint.y, c);
   }
 
-  [Serializable]
   public class vdPolyline : vdFigure
   {
     public Vertexes VertexList { get; set; } = new Vertexes();
@@ -151,7 +143,6 @@ namespace VectorDraw.Professional.vdFigures
   }
 
   /// <summary>Einzeiliger Text.</summary>
-  [Serializable]
   public class vdText : vdFigure
   {
     public string TextString { get; set; } = "";
@@ -166,7 +157,6 @@ namespace VectorDraw.Professional.vdFigures
   }
 
   /// <summary>Mehrzeiliger Text; Zeilen durch '\n' getrennt.</summary>
-  [Serializable]
   public class vdMText : vdText
   {
     internal override void Zeichnen(Zeichner z, Color c)
@@ -186,7 +176,6 @@ namespace VectorDraw.Professional.vdFigures
   }
 
   /// <summary>Führungslinie; Punkt 0 ist die Pfeilspitze.</summary>
-  [Serializable]
   public class vdLeader : vdFigure
   {
     public enum DimLeaderType { LeaderNoText = 0 }
@@ -206,7 +195,6 @@ namespace VectorDraw.Professional.vdFigures
   }
 
   /// <summary>Rasterbild; Width = ImageScale, Höhe nach Seitenverhältnis.</summary>
-  [Serializable]
   public class vdImage : vdFigure
   {
     public gPoint InsertionPoint { get; set; } = new gPoint();
@@ -223,7 +211,6 @@ namespace VectorDraw.Professional.vdFigures
   }
 
   /// <summary>Fenster im Papierbereich, zeigt den Modellbereich auf Ausdehnung.</summary>
-  [Serializable]
   public class vdViewport : vdFigure
   {
     public gPoint Center { get; set; } = new gPoint();
@@ -244,7 +231,6 @@ namespace VectorDraw.Professional.vdFigures
   }
 
   /// <summary>Netz aus Vierecken über 1-basierte Punktindizes.</summary>
-  [Serializable]
   public class vdPolyface : vdFigure
   {
     public gPoints VertexList { get; set; } = new gPoints();
@@ -257,7 +243,7 @@ namespace VectorDraw.Professional.vdFigures
         {
           int a = Math.Abs(FaceList[f + i]) - 1, b = Math.Abs(FaceList[f + (i + 1) % 4]) - 1;
           if (a >= 0 && b >= 0 && a < VertexList.Count && b < VertexList.Count && a != b)
-            z.Linie(VertexList[a].x, VertexList[a].y, VertexList[b].x, VertexList[b].y, c);
+            z.Linie(VertexList[a].x, VertexList[a].y, VertexList[b].x, VertexList[b].y, FaceList[f + 4] == 255 ? c : vdColor.AusIndex(FaceList[f + 4], c));
         }
     }
   }

@@ -51,7 +51,9 @@ namespace VectorDraw.Professional.vdObjects
       public override void Punkt(double x, double y, Color c)
       {
         XPoint p = T(x, y);
-        m_G.DrawEllipse(new XSolidBrush(XColor.FromArgb(c.ToArgb())), p.X - 1, p.Y - 1, 2, 2);
+        var pen = new XPen(XColor.FromArgb(c.ToArgb()), 0.5);
+        m_G.DrawLine(pen, p.X - 1.5, p.Y, p.X + 1.5, p.Y);
+        m_G.DrawLine(pen, p.X, p.Y - 1.5, p.X, p.Y + 1.5);
       }
 
       public override void Text(string s, double x, double y, double h, double rot, VdConstHorJust hj, VdConstVerJust vj, Color c)

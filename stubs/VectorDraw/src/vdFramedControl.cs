@@ -83,11 +83,12 @@ namespace vdControls
     {
       Color hg = Doc.Palette.Background;
       e.Graphics.Clear(hg);
-      e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
+      e.Graphics.SmoothingMode = Lay.Entities.Count < 5000 ? SmoothingMode.AntiAlias : SmoothingMode.None;
       var z = new GdiZeichner(this, e.Graphics) { Vordergrund = hg.GetBrightness() > 0.5 ? Color.Black : Color.White };
       foreach (vdFigure f in Lay.Entities)
         if (f.Sichtbar) f.Zeichnen(z, f.Farbe(z.Vordergrund));
       z.Freigeben();
+      if (ScrollableControl.RulerObject.Visible) Lineale(e.Graphics, z.Vordergrund);
       if (m_Layout.Contains(LayoutStyle.StatusBar))
       {
         string t = (Doc.PromptText ?? "") + "   " + m_Maus.x.ToString("F3") + ", " + m_Maus.y.ToString("F3");
@@ -95,6 +96,31 @@ namespace vdControls
           e.Graphics.DrawString(t, Font, b, 2, ClientSize.Height - Font.Height - 2);
       }
       base.OnPaint(e);
+    }
+
+    /// <summary>Lineale oben und links mit Weltkoordinaten (ohne Ansichtsdrehung).</summary>
+    private void Lineale(Graphics g, Color vg)
+    {
+      double roh = 80 / Massstab, basis = Math.Pow(10, Math.Floor(Math.Log10(roh))), schritt = basis * (roh / basis < 2 ? 2 : roh / basis < 5 ? 5 : 10);
+      gPoint a = NachWelt(Point.Empty), b = NachWelt(new Point(ClientSize.Width, ClientSize.Height));
+      using (var hg = new SolidBrush(Color.FromArgb(220, Doc.Palette.Background)))
+      using (var stift = new Pen(vg))
+      using (var pinsel = new SolidBrush(vg))
+      {
+        g.FillRectangle(hg, 0, 0, ClientSize.Width, 16);
+        g.FillRectangle(hg, 0, 0, 16, ClientSize.Height);
+        for (double x = Math.Ceiling(Math.Min(a.x, b.x) / schritt) * schritt; x <= Math.Max(a.x, b.x); x += schritt)
+        {
+          float px = NachBild(x, a.y).X;
+          g.DrawLine(stift, px, 10, px, 16);
+          g.DrawString(x.ToString("G6"), Font, pinsel, px + 2, 0);
+        }
+        for (double y = Math.Ceiling(Math.Min(a.y, b.y) / schritt) * schritt; y <= Math.Max(a.y, b.y); y += schritt)
+        {
+          float py = NachBild(a.x, y).Y;
+          g.DrawLine(stift, 10, py, 16, py);
+        }
+      }
     }
 
     protected override void OnMouseEnter(EventArgs e)
