@@ -25,7 +25,7 @@ namespace WELDEVIA
             InitializeComponent();
             CenterToScreen();
             // Runs after InitializeComponent because the controls must already exist.
-            OBMENO_UtilityLib.SpracheToolTips.Erstellen(this, null);
+            SpracheToolTips.Erstellen(this, null);
 
             if (Maincontroller.Daten.IstPC)
             {
@@ -35,7 +35,7 @@ namespace WELDEVIA
         private void PCAnzeige()
         {
             // Gemeinsame Eigenschaften PC
-            OBMENO_UtilityLib.Util.FormStandard(this,false);
+            Util.FormStandard(this,false);
             Size = new Size(320, 240);
 
             // Zurück

@@ -30,7 +30,7 @@ namespace WELDEVIA
     {
       InitializeComponent();
       CenterToScreen();
-      SpracheToolTips.Erstellen(this);
+      SpracheToolTips.Erstellen(this, null);
     }
     #endregion
 
@@ -104,7 +104,7 @@ namespace WELDEVIA
     /// <summary>
     /// notwendig für Übersetzung
     /// </summary>
-    public bool Uebersetzung { set => SpracheToolTips.Erstellen(this); }
+    public bool Uebersetzung { set => SpracheToolTips.Erstellen(this, null); }
 
     /// <summary>
     /// Beendet das Fenster sofort

@@ -1,5 +1,4 @@
 using OBMENO_Controls;
-using OBMENO_PaL;
 using System;
 using System.Windows.Forms;
 using System.Drawing;

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using aldenorTools_VD;
 using OBMENO_Controls;
-using OBMENO_Util;
 using VectorDraw.Geometry;
 using VectorDraw.Serialize;
 using obmeno.PaL;
@@ -57,7 +55,7 @@ namespace WELDEVIA
                     this.Close();
             }
 
-            OBMENO_Util.SpracheToolTips.Erstellen(this, null);
+            SpracheToolTips.Erstellen(this, null);
             if (Maincontroller.Daten.IstPC) PCAnzeige();
         }
 

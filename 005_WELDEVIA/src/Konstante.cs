@@ -1,6 +1,5 @@
 using System.IO.Compression;
 using System.Windows;
-using OBMENO.Sprache;
 using VectorDraw.Geometry;
 
 namespace WELDEVIA {

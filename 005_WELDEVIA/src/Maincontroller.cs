@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using OBMENO_PAL;
 using obmeno.PaL;
 using OBMENO_Sprache;
-using OBMENO_Util;
 using VectorDraw.Professional.vdObjects;
 using vdControls;
 

@@ -1,11 +1,11 @@
 using aldenor.GEO;
-using Maincontroller;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.Rendering;
+using static WELDEVIA.Maincontroller;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Tables;
+using MigraDocCore.Rendering;
 using obmeno.PaL;
 using OBMENO_ExplorerSelect;
-using PdfSharp.Pdf;
+using PdfSharpCore.Pdf;
 using SplashScreenClientLib;
 using System;
 using System.Collections.Generic;
@@ -58,7 +58,7 @@ namespace WELDEVIA
 
             // Rendering happens before the save dialog, so the splash screen covers only the
             // layout work and a cancelled dialog just discards the rendered result.
-            PdfDocumentRenderer pdfRenderer = new PdfDocumentRenderer(true, PdfFontEmbedding.Default)
+            PdfDocumentRenderer pdfRenderer = new PdfDocumentRenderer(true)
             {
                 Document = document
             };
@@ -125,10 +125,10 @@ namespace WELDEVIA
             style.ParagraphFormat.SpaceAfter = 3;
 
             style = document.Styles["Header"];
-            style.ParagraphFormat.AddTabStop("16cm", TabAlignment.Right);
+            style.ParagraphFormat.AddTabStop("16cm", MigraDocCore.DocumentObjectModel.TabAlignment.Right);
 
             style = document.Styles["Footer"];
-            style.ParagraphFormat.AddTabStop("8cm", TabAlignment.Center);
+            style.ParagraphFormat.AddTabStop("8cm", MigraDocCore.DocumentObjectModel.TabAlignment.Center);
         }
 
         void DefineContentSection()
@@ -138,7 +138,7 @@ namespace WELDEVIA
             // header and the footer are set twice.
             section.PageSetup.OddAndEvenPagesHeaderFooter = true;
             section.PageSetup.StartingNumber = 1;
-            section.PageSetup.PageFormat = MigraDoc.DocumentObjectModel.PageFormat.A4;
+            section.PageSetup.PageFormat = MigraDocCore.DocumentObjectModel.PageFormat.A4;
             HeaderFooter header = section.Headers.Primary;
             string s = String.Concat(Daten.Uebersetzung.UebersetzeText("PDF_Titel"));
             header.AddParagraph(s);

@@ -1,5 +1,5 @@
 using aldenor.GEO;
-using Maincontroller;
+using static WELDEVIA.Maincontroller;
 using obmeno.PaL;
 using obmeno.Util;
 using System;

@@ -1,4 +1,3 @@
-using OBMENO_Util;
 using System.Windows.Forms;
 
 namespace WELDEVIA

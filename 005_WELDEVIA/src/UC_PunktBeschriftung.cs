@@ -1,5 +1,3 @@
-using mntsPAL;
-using obmenoPalSprache;
 using System.Windows.Forms;
 
 namespace WELDEVIA

@@ -12,7 +12,6 @@ using VectorDraw.Professional.vdCollections;
 using System.Reflection;
 using System.Drawing;
 using VectorDraw.Professional.vdFigures;
-using obmeno.Attributes;
 using VectorDraw.Professional.vdObjects;
 using OBMENOMessageBoxen;
 using SplashScreenClientLib;
@@ -24,11 +23,7 @@ using VectorDraw.Professional.Constants;
 using VectorDraw.Serialize;
 using System.Runtime.Remoting.Metadata.W3cXsd2001;
 using System.Resources;
-using aldenor.TDS;
-using obmeno.PaL.Attributes.Calculations;
-using obmeno.PaL.Helper;
 using System.Drawing.Drawing2D;
-using obmeno.PaL.Calculator;
 
 namespace WELDEVIA
 {
