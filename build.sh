@@ -3,7 +3,6 @@
 # and ends with the line "N passed, N failed".
 set -euo pipefail
 cd "$(dirname "$0")"
-export MONO_IOMAP=all
 dotnet build PALManager.sln -nologo -v q -clp:ErrorsOnly
 [ "${1:-}" = test ] || exit 0
 pkgs=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
