@@ -79,15 +79,15 @@ namespace WELDEVIA
 
         private void Ansicht()
         {
-            // The total adds both lists. For example, 3 duplicate groups and 2 zero points show "1
-            // / 5" on the first page.
-            LBL_Merge_Zaehler.Text = string.Format("{0} / {1}", dictInd + 1, PunkteLoeschen.Count + NullKoordinaten.Count);
+            // The total adds both lists, zero points come first. For example, 3 duplicate groups and
+            // 2 zero points show "1 / 5" on the first page and "3 / 5" on the first group.
+            LBL_Merge_Zaehler.Text = string.Format("{0} / {1}", (NullVerarbeiten ? nullInd : NullKoordinaten.Count + dictInd) + 1, PunkteLoeschen.Count + NullKoordinaten.Count);
             CL_obmenoPoint obmenoPt;
             List<CL_obmenoPoint> obmenoList;
             if (NullVerarbeiten == true)
             {
                 obmenoPt = null;
-                obmenoList = NullKoordinaten;
+                obmenoList = new List<CL_obmenoPoint> { NullKoordinaten[nullInd] };
             }
             else
             {

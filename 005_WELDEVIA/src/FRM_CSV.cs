@@ -143,7 +143,8 @@ namespace WELDEVIA
 
                         foreach (string eineListe in ausgewaehlteListen)
                             foreach (KeyValuePair<int, obmeno.PaL.CL_obmenoLine> eineLinie in Maincontroller.Daten.PAL_Liste[eineListe].PointsAndLines.Lines.LineEntries)
-                                LST_Daten.Items.Add(eineLinie.Value.Attributes.Description);
+                                if (!LST_Daten.Items.Contains(eineLinie.Value.Attributes.Description))
+                                    LST_Daten.Items.Add(eineLinie.Value.Attributes.Description);
                     }
 
                     break;
@@ -452,7 +453,7 @@ namespace WELDEVIA
                                 if (wert is DateTime)
                                     Text += ((DateTime)wert).ToString() + ";";
                                 else
-                                    Text += (string)wert + ";";
+                                    Text += wert + ";";
                             }
                         }
                     }

@@ -384,8 +384,8 @@ namespace WELDEVIA
                         Leader.LeaderMText.InsertionPoint = new gPoint(m_dStartPnt);
                         Maincontroller.Daten.vdDocument.Redraw(true);
                     }
-                    // Single throws unless exactly one saved entry has this handle.
-                    buttons.FensterBeschriftung.AttributesToSave.Single(p => p.Handle.Value == TextObjekt.Handle.Value).ChangeInsertionPoint(m_dStartPnt);
+                    // Only texts placed by the labelling window have a saved entry to update.
+                    buttons.FensterBeschriftung.AttributesToSave.SingleOrDefault(p => p.Handle.Value == TextObjekt.Handle.Value)?.ChangeInsertionPoint(m_dStartPnt);
                 }
             }
         }
@@ -446,25 +446,28 @@ namespace WELDEVIA
 
         private void TextUpdate()
         {
-            // TextObjekt must be an MText or a leader here, or element stays null.
+            // element stays null for a text the labelling window did not place (e.g. one from the plan).
             Element element = null;
 
             if (TextObjekt is vdMText)
             {
                 ((vdMText)TextObjekt).Height = Hoehe;
                 ((vdMText)TextObjekt).TextString = TXT_Text.Text;
-                element = buttons.FensterBeschriftung.AttributesToSave.Single(p => p.Handle.Value == TextObjekt.Handle.Value);
+                element = buttons.FensterBeschriftung.AttributesToSave.SingleOrDefault(p => p.Handle.Value == TextObjekt.Handle.Value);
             }
             if (TextObjekt is vdLeader)
             {
                 vdLeader Text = (vdLeader)TextObjekt;
                 Text.LeaderMText.TextString = TXT_Text.Text;
                 Text.LeaderMText.Height = Hoehe;
-                element = buttons.FensterBeschriftung.AttributesToSave.Single(p => p.Handle.Value == Text.LeaderMText.Handle.Value);
+                element = buttons.FensterBeschriftung.AttributesToSave.SingleOrDefault(p => p.Handle.Value == Text.LeaderMText.Handle.Value);
             }
             TextObjekt.Update();
-            element.TextHeight = Hoehe;
-            element.Text = TXT_Text.Text;
+            if (element != null)
+            {
+                element.TextHeight = Hoehe;
+                element.Text = TXT_Text.Text;
+            }
             Maincontroller.Daten.vdDocument.Redraw(true);
         }
 

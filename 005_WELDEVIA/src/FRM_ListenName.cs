@@ -59,12 +59,12 @@ namespace WELDEVIA
             
                 m_Bezeichnung = new DirectoryInfo(Dateiname).Parent.Name;
                 int I = 0;
-                // Digits accumulate rather than replace: a taken "Liste" becomes "Liste1", then
-                // "Liste12", then "Liste123", until the name is not a key in PAL_Liste.
+                // A taken "Liste" becomes "Liste1", then "Liste2", until the name is not a key in
+                // PAL_Liste.
                 while (Maincontroller.Daten.PAL_Liste.ContainsKey(m_Bezeichnung))
                 {
                     I++;
-                    m_Bezeichnung = $"{m_Bezeichnung}{I}";
+                    m_Bezeichnung = $"{new DirectoryInfo(Dateiname).Parent.Name}{I}";
                 }
                 // Setting Text raises TextChanged, so the width check and the OK enabling run for
                 // the suggested name too.

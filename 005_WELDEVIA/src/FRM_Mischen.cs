@@ -25,6 +25,7 @@ namespace WELDEVIA
         Dictionary<int, bool> gemischtePunkte = new Dictionary<int, bool>();
         int aktuellerPunkt = 0;
         CL_obmenoPoint ErgebnisPunkt;
+        Dictionary<int, CL_obmenoPoint> Ergebnisse = new Dictionary<int, CL_obmenoPoint>();
 
         Dictionary<CL_obmenoPoint, List<CL_obmenoPoint>> PunkteLoeschen = new Dictionary<CL_obmenoPoint, List<CL_obmenoPoint>>();
         private enum Prozessstatus
@@ -115,6 +116,7 @@ namespace WELDEVIA
                     // logging and state updates also run. The merge starts only once the last
                     // group is reached.
                     gemischtePunkte[aktuellerPunkt] = true;
+                    Ergebnisse[aktuellerPunkt] = ErgebnisPunkt;
                     if (aktuellerPunkt < KeyListe.Count - 1)
                     {
                         BTN_Vor.PerformClick();
@@ -276,6 +278,7 @@ namespace WELDEVIA
         private void BTN_Vor_Click(object sender, EventArgs e)
         {
             Maincontroller.Daten.Protokoll.Hinzufuegen(sender, Name);
+            Ergebnisse[aktuellerPunkt] = ErgebnisPunkt;
             aktuellerPunkt++;
             ErgebnisPunkt = KeyListe[aktuellerPunkt].Clone();
             DatenAnzeigen();
@@ -305,7 +308,16 @@ namespace WELDEVIA
             {
                 this.Close();
                 Maincontroller.Daten.IstGemischt = true;
-                new FRM_Bereinigen().Show();
+                // Each group left with OK or Vor gets its result's attributes in its key point; the
+                // group's other points leave Gemischt and the drawing. Without groups the result is null.
+                foreach (KeyValuePair<int, CL_obmenoPoint> Ergebnis in Ergebnisse.Where(e => e.Value != null))
+                {
+                    KeyListe[Ergebnis.Key].Attributes = Ergebnis.Value.Attributes;
+                    foreach (CL_obmenoPoint Pkt in PunkteLoeschen[KeyListe[Ergebnis.Key]])
+                        Maincontroller.Daten.Gemischt.Points.Remove(Pkt, Maincontroller.Daten.vdDocument);
+                }
+                // FRM_Bereinigen works in its constructor and shows itself only when it needs confirmation.
+                new FRM_Bereinigen();
             }
         }
         #region Scroll

@@ -52,7 +52,7 @@ namespace WELDEVIA
                 // the dialog.
                 if (Util.MeldungAnzeigen(OBMENOMessageBoxen.MsgTitle.Achtung, OBMENOMessageBoxen.ButLayout.OKAbbrechen,
                                          Maincontroller.Daten.Uebersetzung.UebersetzeText("FRM_PALSpeichern_ERRMerge")) != System.Windows.Forms.DialogResult.OK)
-                    this.Close();
+                    Load += (s, e) => Close();
             }
 
             SpracheToolTips.Erstellen(this, null);
@@ -135,7 +135,7 @@ namespace WELDEVIA
                     if (!CHK_Medien.Checked) Eintrag.Value.Attributes.Attachment = "";
                     if (!string.IsNullOrEmpty(Eintrag.Value.Attributes.Attachment))
                     {
-                        if (System.IO.File.Exists(Eintrag.Value.Attributes.Attachment))
+                        if (AnhangVorhanden(Eintrag.Value.Attributes))
                         {
                             PAL.FindHandle(Eintrag.Value.Attributes.VdrawHandle, false);
 
@@ -153,7 +153,7 @@ namespace WELDEVIA
                     if (!CHK_Medien.Checked) Eintrag.Value.Attributes.Attachment = "";
                     if (!string.IsNullOrEmpty(Eintrag.Value.Attributes.Attachment))
                     {
-                        if (System.IO.File.Exists(Eintrag.Value.Attributes.Attachment))
+                        if (AnhangVorhanden(Eintrag.Value.Attributes))
                         {
                             PAL.FindHandle(Eintrag.Value.Attributes.VdrawHandle, false);
 
@@ -169,7 +169,7 @@ namespace WELDEVIA
                     if (!CHK_Medien.Checked) Eintrag.Value.Attributes.Attachment = "";
                     if (!string.IsNullOrEmpty(Eintrag.Value.Attributes.Attachment))
                     {
-                        if (System.IO.File.Exists(Eintrag.Value.Attributes.Attachment))
+                        if (AnhangVorhanden(Eintrag.Value.Attributes))
                         {
                             PAL.FindHandle(Eintrag.Value.Attributes.VdrawHandle, false);
 
@@ -207,6 +207,15 @@ namespace WELDEVIA
         }
 
         /// <summary>
+        /// Sets the entry's list as the selected element; true if the attachment lies in that list's Medien folder.
+        /// </summary>
+        private static bool AnhangVorhanden(obmeno.PaL.Attributes.CL_obmenoAttributes Attribute)
+        {
+            PAL.FindHandle(Attribute.VdrawHandle, false);
+            return System.IO.File.Exists(System.IO.Path.Combine(Maincontroller.Daten.PAL_Liste[Maincontroller.Daten.AusgewaehltesElement.Liste].Verzeichnis, "Medien", Attribute.Attachment));
+        }
+
+        /// <summary>
         /// Copies Von\Name into Nach without overwriting anything. A taken name gets "_(n)"
         /// inserted before the extension, with n counting up from 1: "foto.jpg" becomes
         /// "foto_(1).jpg", then "foto_(2).jpg". File.Copy throws if the source is missing. The
@@ -214,7 +223,7 @@ namespace WELDEVIA
         /// </summary>
         private String DateiCopy(String Von , String Nach, String Name)
         {
-            String Datei = System.IO.Path.Combine(Nach, Name);
+            String Datei = System.IO.Path.Combine(Nach, System.IO.Path.GetFileName(Name));
             int i = 0;
             while (System.IO.File.Exists( Datei))
             {

@@ -186,7 +186,7 @@ namespace WELDEVIA
             Messprotokoll MP = new Messprotokoll();
             // The form is TopMost, so it is hidden while the report is built.
             this.Hide();
-            MP.ProtokollErstellen(CHK_Punkte.Checked, false, CHK_Linie.Checked, false);
+            MP.ProtokollErstellen(CHK_Punkte.Checked, true, CHK_Linie.Checked, false);
             Close();
         }
     }

@@ -102,9 +102,9 @@ namespace WELDEVIA
                 }
                 else
                 {
-                    // A row stays visible only when its cell value equals the selected item's text
-                    // under the value's own Equals.
-                    if (!r.Cells[m_SpaltenName].Value.Equals(CBO_1.SelectedItem.ToString()))
+                    // A row stays visible only when its cell value equals the selected item under
+                    // the value's own Equals.
+                    if (!r.Cells[m_SpaltenName].Value.Equals(CBO_1.SelectedItem))
                     {
                         r.Visible = false;
                     }
@@ -155,9 +155,9 @@ namespace WELDEVIA
                 ? SystemInformation.VerticalScrollBarWidth : 0;
 
             int newWidth;
-            foreach (string s in ((ComboBox)sender).Items)
+            foreach (object s in ((ComboBox)sender).Items)
             {
-                newWidth = (int)g.MeasureString(s, font).Width
+                newWidth = (int)g.MeasureString(s.ToString(), font).Width
                     + vertScrollBarWidth;
                 if (width < newWidth)
                 {

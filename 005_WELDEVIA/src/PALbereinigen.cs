@@ -97,9 +97,9 @@ namespace WELDEVIA
         }
 
         /// <summary>
-        /// With Mischen set, nearness and time alone decide; otherwise the attributes must match as
-        /// well. The near-origin points are returned through NullKoordinaten, independent of the
-        /// duplicate search.
+        /// With Mischen set, nearness (Mischen_Abstand_cm) and time alone decide; otherwise the
+        /// attributes must match as well. The near-origin points are returned through
+        /// NullKoordinaten when Bereinigen_Null_Loeschen is set, independent of the duplicate search.
         /// </summary>
         public Dictionary<CL_obmenoPoint, List<CL_obmenoPoint>> PointsReduce(bool Mischen, ref List<CL_obmenoPoint> NullKoordinaten)
         {
@@ -108,7 +108,7 @@ namespace WELDEVIA
             SerializableDictionary<int, CL_obmenoPoint> PointList = PAL.Points.PointEntries;
             var tempList = PointList.Values.ToList();
 
-            NullKoordinaten = tempList.FindAll(o => EqualsNull(o.obmenoPoint));
+            NullKoordinaten = tempList.FindAll(o => Daten.Parameter.Bereinigen_Null_Loeschen && EqualsNull(o.obmenoPoint));
 
             foreach (var kvp in PointList)
             {
@@ -121,7 +121,7 @@ namespace WELDEVIA
                     // The search includes the current point itself, because its distance is 0, so
                     // a group needs a Count above 1. Relies on temp[0] being the current point,
                     // which holds because an earlier match would already have marked it.
-                    temp = tempList.FindAll(o => myEqualsPoint(kvp.Value, o, Daten.Parameter.Bereinigen_Abstand_cm / 100d));
+                    temp = tempList.FindAll(o => myEqualsPoint(kvp.Value, o, Daten.Parameter.Mischen_Abstand_cm / 100d));
                 }
                 else
                 {

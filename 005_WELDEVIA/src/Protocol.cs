@@ -95,14 +95,14 @@ namespace WELDEVIA
             {
                 foreach (ProtEintrag Eintrag in ProtokollListe)
                 {
-                    // The file name contains the short date in the current culture, which gives
+                    // The file name contains the date as dd.MM.yyyy in every culture, which gives
                     // one log file per day. Every entry is appended, so repeated saves on the same
                     // day go into the same file. The name is recomputed for each entry, so a save
                     // running across midnight can split its entries over two files.
-                    Dateiname = Path.Combine("C:\\obmeno-pilot-data\\OBMENO-PALManager", "LOG", "DetailLog_" + DateTime.Now.ToShortDateString() + "_.txt");
+                    Dateiname = Path.Combine("C:\\obmeno-pilot-data\\OBMENO-PALManager", "LOG", "DetailLog_" + DateTime.Now.ToString("dd.MM.yyyy") + "_.txt");
                     
-                    // AppendAllText creates the file if it is missing, but not the LOG folder.
-                    // Each entry is ended with CRLF.
+                    // The LOG folder and the file are created if missing. Each entry is ended with CRLF.
+                    Directory.CreateDirectory(Path.GetDirectoryName(Dateiname));
                     File.AppendAllText(Dateiname, Eintrag.ToString() + "\r\n");
                 }
             }

@@ -139,6 +139,7 @@ namespace WELDEVIA
                     }
                     catch (Exception ex)
                     {
+                        SplashScreenClientLib.SplashScreenClient.Stop();
                         Util.MeldungAnzeigen(MsgTitle.BenutzerdefiniertOK, ButLayout.OK, ex.Message);
                     }
                     finally
@@ -194,7 +195,7 @@ namespace WELDEVIA
 
                 Util.MeldungAnzeigen(MsgTitle.BenutzerdefiniertOK, ButLayout.OK,
                     Maincontroller.Daten.Uebersetzung.UebersetzeText("TXT_DateiGespeichert", "Datei gespeichert") +
-                    "\r\n\r\n" + Path.GetDirectoryName(fdlg.FilePath) +
+                    "\r\n\r\n" + fdlg.FilePath +
                     ":\r\n\r\n" + Path.GetFileName(fdlg.FileName));
             }
         }

@@ -237,7 +237,7 @@ namespace WELDEVIA
             if (fdlg.ShowDialog() == DialogResult.OK && fdlg.FileName.Length != 0)
             {
                 Maincontroller.Daten.Parameter.VerzeichnisEineLaden = fdlg.FilePath;
-                PALsLaden(new[] { Path.Combine(fdlg.FilePath, fdlg.FileName) });
+                PALsLaden(new[] { fdlg.FileName });
             }
         }
 
@@ -404,9 +404,9 @@ namespace WELDEVIA
         /// </summary>
         private void FensterPunktListe_GridAuswahl(object sender, EventArgs e)
         {
-            if (Maincontroller.Daten.GRD_Punktliste.SelectedRows.Count > 0)
+            // beim Einfügen neuer Zeilen ist die Zeile schon gewählt, bevor sie ihren Tag hat
+            if (Maincontroller.Daten.GRD_Punktliste.SelectedRows.Count > 0 && Maincontroller.Daten.GRD_Punktliste.SelectedRows[0].Tag is ListenTag Tag)
             {
-                ListenTag Tag = (ListenTag)Maincontroller.Daten.GRD_Punktliste.SelectedRows[0].Tag;
                 PAL.FindHandle(Tag.Handle, true);
             }
         }

@@ -90,10 +90,10 @@ namespace WELDEVIA
                 flow.Controls.Add(label);
                 //Einfügeposition bestimmen
                 Point p = flow.PointToClient(new Point(e.X, e.Y));
-                // Over empty space no child is hit, GetChildIndex returns -1, and SetChildIndex
-                // with -1 moves the label to the end.
+                // Over empty space no child is hit and the label goes to the end (Mono's
+                // SetChildIndex does not accept -1).
                 Control c = flow.GetChildAtPoint(p);
-                int index = flow.Controls.GetChildIndex(c, false);
+                int index = c == null ? flow.Controls.Count - 1 : flow.Controls.GetChildIndex(c, false);
                 flow.Controls.SetChildIndex(label, index);
                 flow.Invalidate();
                 flowalt.Invalidate();
@@ -102,7 +102,7 @@ namespace WELDEVIA
             {
                 Point p = flow.PointToClient(new Point(e.X, e.Y));
                 Control c = flow.GetChildAtPoint(p);
-                int index = flow.Controls.GetChildIndex(c, false);
+                int index = c == null ? flow.Controls.Count - 1 : flow.Controls.GetChildIndex(c, false);
                 flow.Controls.SetChildIndex(label, index);
                 flow.Invalidate();
             }
