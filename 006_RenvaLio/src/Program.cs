@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Security.Principal;
 using System.Threading;
 using System.Windows.Forms;
-using obmeno.Language;
 using System.IO;
 
 namespace RenvaLio
