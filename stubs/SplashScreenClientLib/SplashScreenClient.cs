@@ -1,25 +1,17 @@
-// Stand-in for SplashScreenClientLib (client of the SplashScreenServer program): shows the busy window itself, on its own thread.
+// Stand-in for SplashScreenClientLib (client of the SplashScreenServer program): shows the busy window itself, on the caller's thread.
 using System;
 using System.Drawing;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace SplashScreenClientLib
 {
     /// <summary>
-    /// Zeigt ein kleines Warte-Fenster (122×110), solange der Aufrufer arbeitet; eigener Thread, damit es sich dreht.
+    /// Zeigt ein kleines Warte-Fenster (122×110), solange der Aufrufer arbeitet. Es läuft im Thread des Aufrufers:
+    /// unter Mono teilen sich alle UI-Threads eine X-Verbindung, ein eigener Thread würde den Aufrufer blockieren.
     /// </summary>
     public static class SplashScreenClient
     {
-        private static readonly object m_Sperre = new object();
-        private static Sitzung m_Sitzung;
-
-        private sealed class Sitzung
-        {
-            public Form Fenster;
-            public bool Beendet;
-            public readonly ManualResetEvent Bereit = new ManualResetEvent(false);
-        }
+        private static Form m_Fenster;
 
         /// <summary>Warte-Fenster in der Bildschirmmitte</summary>
         public static void Start()
@@ -33,22 +25,28 @@ namespace SplashScreenClientLib
         {
             try
             {
-                Sitzung sitzung;
-                lock (m_Sperre)
+                if (m_Fenster == null || m_Fenster.IsDisposed)
                 {
-                    if (m_Sitzung != null)
+                    m_Fenster = new Form
                     {
-                        Form f = m_Sitzung.Fenster;
-                        if (f != null && f.IsHandleCreated)
-                            f.BeginInvoke((Action)(() => f.Location = Position));
-                        return;
-                    }
-                    sitzung = m_Sitzung = new Sitzung();
+                        FormBorderStyle = FormBorderStyle.None,
+                        StartPosition = FormStartPosition.Manual,
+                        Size = new Size(122, 110),
+                        ShowInTaskbar = false,
+                        TopMost = true,
+                        BackColor = Color.White
+                    };
+                    m_Fenster.Paint += (s, e) =>
+                    {
+                        e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+                        using (Pen stift = new Pen(Color.FromArgb(255, 204, 0), 8))
+                            e.Graphics.DrawArc(stift, 26, 20, 70, 70, 0, 270);
+                        e.Graphics.DrawRectangle(Pens.Gray, 0, 0, 121, 109);
+                    };
                 }
-                Thread t = new Thread(() => Laufen(sitzung, Position)) { IsBackground = true, Name = "SplashScreen" };
-                t.SetApartmentState(ApartmentState.STA);
-                t.Start();
-                sitzung.Bereit.WaitOne(2000);
+                m_Fenster.Location = Position;
+                m_Fenster.Show();
+                m_Fenster.Refresh();
             }
             catch (Exception)
             {
@@ -60,57 +58,12 @@ namespace SplashScreenClientLib
         {
             try
             {
-                lock (m_Sperre)
-                {
-                    Sitzung sitzung = m_Sitzung;
-                    m_Sitzung = null;
-                    if (sitzung == null)
-                        return;
-                    sitzung.Beendet = true;
-                    Form f = sitzung.Fenster;
-                    if (f != null && f.IsHandleCreated)
-                        f.BeginInvoke((Action)f.Close);
-                }
+                m_Fenster?.Close();
+                m_Fenster = null;
             }
             catch (Exception)
             {
             }
-        }
-
-        private static void Laufen(Sitzung Sitzung, Point Position)
-        {
-            int winkel = 0;
-            Form fenster = new Form
-            {
-                FormBorderStyle = FormBorderStyle.None,
-                StartPosition = FormStartPosition.Manual,
-                Location = Position,
-                Size = new Size(122, 110),
-                ShowInTaskbar = false,
-                TopMost = true,
-                BackColor = Color.White
-            };
-            System.Windows.Forms.Timer takt = new System.Windows.Forms.Timer { Interval = 80 };
-            takt.Tick += (s, e) => { winkel = (winkel + 30) % 360; fenster.Invalidate(); };
-            fenster.Paint += (s, e) =>
-            {
-                e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-                using (Pen stift = new Pen(Color.FromArgb(255, 204, 0), 8))
-                    e.Graphics.DrawArc(stift, 26, 20, 70, 70, winkel, 270);
-                e.Graphics.DrawRectangle(Pens.Gray, 0, 0, 121, 109);
-            };
-            lock (m_Sperre)
-                Sitzung.Fenster = fenster;
-            fenster.Shown += (s, e) =>
-            {
-                takt.Start();
-                Sitzung.Bereit.Set();
-                lock (m_Sperre)
-                    if (Sitzung.Beendet)
-                        fenster.Close();
-            };
-            fenster.FormClosed += (s, e) => takt.Dispose();
-            Application.Run(fenster);
         }
     }
 }

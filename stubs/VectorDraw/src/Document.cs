@@ -369,8 +369,10 @@ namespace VectorDraw.Professional.vdObjects
       return ms;
     }
 
+    /// <summary>Lädt ein Dokument aus ToStream; ein leerer Stream lädt nichts und gibt false.</summary>
     public bool LoadFromMemory(MemoryStream ms)
     {
+      if (ms.Length == 0) return false;
       ms.Position = 0;
       Setzen(Speicher.Lesen(ms, this));
       FileName = "";
