@@ -114,10 +114,10 @@ namespace WELDEVIA
 
          Point letzter_screen = new Point(e.X, e.Y);
          Point letzter_client = Ziel.PointToClient(letzter_screen);
-         // On empty panel space this returns null, GetChildIndex(null, false) gives -1, and
-         // SetChildIndex with -1 moves the label to the end.
+         // On empty panel space this returns null and the label goes to the end (Mono's
+         // SetChildIndex does not accept -1).
          Control letzter = Ziel.GetChildAtPoint(letzter_client);
-         int letzterindex = Ziel.Controls.GetChildIndex(letzter, false);
+         int letzterindex = letzter == null ? Ziel.Controls.Count - 1 : Ziel.Controls.GetChildIndex(letzter, false);
 
          Ziel.Controls.SetChildIndex(Quelle, letzterindex);
          Ziel.Invalidate();
@@ -131,7 +131,7 @@ namespace WELDEVIA
          Point letzter_screen = new Point(e.X, e.Y);
          Point letzter_client = Ziel.PointToClient(letzter_screen);
          Control letzter = Ziel.GetChildAtPoint(letzter_client);
-         int letzterindex = Ziel.Controls.GetChildIndex(letzter, false);
+         int letzterindex = letzter == null ? Ziel.Controls.Count - 1 : Ziel.Controls.GetChildIndex(letzter, false);
 
          Ziel.Controls.SetChildIndex(Quelle, letzterindex);
          Ziel.Invalidate();

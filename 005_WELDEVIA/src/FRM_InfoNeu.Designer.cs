@@ -81,7 +81,7 @@ namespace WELDEVIA
             this.LBL_Liste_Wert.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LBL_Liste_Wert.Location = new System.Drawing.Point(188, 3);
             this.LBL_Liste_Wert.Name = "LBL_Liste_Wert";
-            this.LBL_Liste_Wert.Size = new System.Drawing.Size(190, 20);
+            this.LBL_Liste_Wert.Size = new System.Drawing.Size(190, 23);
             this.LBL_Liste_Wert.TabIndex = 39;
             this.LBL_Liste_Wert.Text = "...";
             this.LBL_Liste_Wert.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;

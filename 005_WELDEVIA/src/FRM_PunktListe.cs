@@ -153,8 +153,8 @@ namespace WELDEVIA
             Maincontroller.Daten.Protokoll.Hinzufuegen(sender, this.Name);
             this.Hide();
             FRM_Layout Frame = new FRM_Layout(UC_DragDropListen.WelchesLayout.PunktListe);
-            // ShowDialog blocks until the layout dialog closes, then this form is shown again.
-            Frame.ShowDialog();
+            // ShowDialog blocks until the layout dialog closes; a new layout rebuilds the list, then this form is shown again.
+            if (Frame.ShowDialog() == DialogResult.OK) Uebersetzen = true;
             this.Show();
         }
 
