@@ -62,6 +62,7 @@ namespace WELDEVIA
             this.PNL_Befehle.Controls.Add(this.BTN_Speichern);
             this.PNL_Befehle.Controls.Add(this.BTN_CSV);
             this.PNL_Befehle.Controls.Add(this.BTN_PDF);
+            this.PNL_Befehle.Controls.Add(this.BTN_ListenVor);
             this.PNL_Befehle.Dock = System.Windows.Forms.DockStyle.Top;
             this.PNL_Befehle.Location = new System.Drawing.Point(0, 0);
             this.PNL_Befehle.Name = "PNL_Befehle";
@@ -386,7 +387,6 @@ namespace WELDEVIA
             // PNL_Listen
             // 
             this.PNL_Listen.Controls.Add(this.FLOW_Listen);
-            this.PNL_Listen.Controls.Add(this.BTN_ListenVor);
             this.PNL_Listen.Dock = System.Windows.Forms.DockStyle.Fill;
             this.PNL_Listen.Location = new System.Drawing.Point(0, 286);
             this.PNL_Listen.Name = "PNL_Listen";
@@ -399,7 +399,7 @@ namespace WELDEVIA
             this.FLOW_Listen.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.FLOW_Listen.Location = new System.Drawing.Point(0, 0);
             this.FLOW_Listen.Name = "FLOW_Listen";
-            this.FLOW_Listen.Size = new System.Drawing.Size(4320, 190);
+            this.FLOW_Listen.Size = new System.Drawing.Size(4320, 254);
             this.FLOW_Listen.TabIndex = 1;
             // 
             // BTN_ListenVor
@@ -415,15 +415,14 @@ namespace WELDEVIA
             this.BTN_ListenVor.DisabledBackColor = System.Drawing.Color.LightGray;
             this.BTN_ListenVor.DisabledTextColor = System.Drawing.Color.White;
             this.BTN_ListenVor.DisableImage = true;
-            this.BTN_ListenVor.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.BTN_ListenVor.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.BTN_ListenVor.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.BTN_ListenVor.Location = new System.Drawing.Point(0, 190);
+            this.BTN_ListenVor.Location = new System.Drawing.Point(146, 216);
             this.BTN_ListenVor.MarkerColor = System.Drawing.Color.Red;
             this.BTN_ListenVor.Name = "BTN_ListenVor";
             this.BTN_ListenVor.RoundCorners = OBMENO_Controls.Corners.All;
-            this.BTN_ListenVor.Size = new System.Drawing.Size(216, 64);
-            this.BTN_ListenVor.TabIndex = 2;
+            this.BTN_ListenVor.Size = new System.Drawing.Size(64, 64);
+            this.BTN_ListenVor.TabIndex = 11;
             this.BTN_ListenVor.Text = "1/1";
             this.BTN_ListenVor.Translate = false;
             this.BTN_ListenVor.UseVisualStyleBackColor = false;

@@ -88,13 +88,13 @@ namespace WELDEVIA
         }
 
         /// <summary>
-        /// PC: zwei Spalten kleinerer Schaltflächen, 126 breit wie die Bearbeitungsstände
+        /// PC: zwei Spalten kleinerer Schaltflächen, 126 breit wie die Bearbeitungsstände; BTN_ListenVor im letzten Feld
         /// </summary>
         private void PCAnzeige()
         {
             int Rand = 4;
             Size ButtonMass = new Size(57, 40);
-            CustomButton[] Reihenfolge = { BTN_Neu, BTN_Laden, BTN_AlleLaden, BTN_Punktliste, BTN_Info, BTN_Beschriftung, BTN_Mischen, BTN_Bereinigen, BTN_Speichern, BTN_CSV, BTN_PDF };
+            CustomButton[] Reihenfolge = { BTN_Neu, BTN_Laden, BTN_AlleLaden, BTN_Punktliste, BTN_Info, BTN_Beschriftung, BTN_Mischen, BTN_Bereinigen, BTN_Speichern, BTN_CSV, BTN_PDF, BTN_ListenVor };
             for (int i = 0; i < Reihenfolge.Length; i++)
             {
                 Reihenfolge[i].Size = ButtonMass;
@@ -102,8 +102,6 @@ namespace WELDEVIA
                 Reihenfolge[i].Location = new Point(Rand + (i % 2) * (ButtonMass.Width + Rand), Rand + (i / 2) * (ButtonMass.Height + Rand));
             }
             PNL_Befehle.Height = Rand + (Reihenfolge.Length + 1) / 2 * (ButtonMass.Height + Rand);
-            BTN_ListenVor.Height = 30;
-            BTN_ListenVor.CornerRadius = 5;
             BTN_ListenVor.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             Width = Rand + 2 * (ButtonMass.Width + Rand);
         }
@@ -206,7 +204,6 @@ namespace WELDEVIA
             FensterInfo.Beenden();
             // die Punktliste verweigert das Schließen, sie wird nur versteckt
             FensterPunktListe.Dispose();
-            Directory.CreateDirectory(Path.Combine(Konstante.ParameterVerzeichnis, "LOG"));
             Maincontroller.Daten.Protokoll.Speichern();
             Cl_XmlSerDeser<Parameter>.SerializeXmlFile(Path.Combine(Konstante.ParameterVerzeichnis, Konstante.ParameterDatei), Maincontroller.Daten.Parameter);
         }
@@ -267,7 +264,7 @@ namespace WELDEVIA
         }
 
         /// <summary>
-        /// Doppelte überspringen, Namen abfragen, zeichnen, in Punktliste und Gemischt aufnehmen
+        /// Doppelte überspringen, laden, Namen abfragen, zeichnen, in Punktliste und Gemischt aufnehmen
         /// </summary>
         internal void PALsLaden(string[] Dateien)
         {
@@ -277,13 +274,23 @@ namespace WELDEVIA
                 {
                     continue;
                 }
+                PAL neuePAL;
+                try
+                {
+                    neuePAL = new PAL(CL_obmenoPointsAndLines.Load(Datei));
+                }
+                catch (Exception Fehler)
+                {
+                    // eine unlesbare Liste wird gemeldet, die übrigen werden weiter geladen
+                    Util.MeldungAnzeigen(MsgTitle.Fehler, ButLayout.OK, Maincontroller.Daten.Uebersetzung.UebersetzeText("UC_Buttons_MLD_Laden", "Liste nicht lesbar:") + "\r\n" + Datei + "\r\n\r\n" + Fehler.Message);
+                    continue;
+                }
                 FRM_ListenName Frame = new FRM_ListenName(Datei);
                 if (Frame.ShowDialog() != DialogResult.OK)
                 {
                     continue;
                 }
                 string ListenName = Frame.Bezeichnung;
-                PAL neuePAL = new PAL(CL_obmenoPointsAndLines.Load(Datei));
 
                 ButtonDefinition.ListenPanel(this, ListenName, true);
                 CustomButton btn = (CustomButton)FLOW_Listen.Controls[FLOW_Listen.Controls.Count - 1];

@@ -22,6 +22,8 @@ namespace PALManager.Tests
         readonly vdDocument m_Dokument = new vdDocument();
         readonly Label m_Ueberschrift = new Label { Text = "PAL Manager" };
         readonly Timer m_Antworten = new Timer { Interval = 50 };
+        UC_Buttons m_Buttons;
+        readonly System.Collections.Generic.List<string> m_Gesehen = new System.Collections.Generic.List<string>();
 
         public UC_ButtonsTests()
         {
@@ -43,7 +45,10 @@ namespace PALManager.Tests
                         ((Button)f.Controls.Find("BTN_OK", true)[0]).PerformClick();
                     }
                     else if (f.Modal)
+                    {
+                        m_Gesehen.Add(f.GetType().Name);
                         f.DialogResult = DialogResult.OK;
+                    }
                 }
             };
             m_Antworten.Start();
@@ -72,9 +77,9 @@ namespace PALManager.Tests
 
         UC_Buttons Erstellen(bool IstPC)
         {
-            UC_Buttons buttons = new UC_Buttons(m_Dokument, false, IstPC, false, "DE", m_Ueberschrift);
-            buttons.Reset();
-            return buttons;
+            m_Buttons = new UC_Buttons(m_Dokument, false, IstPC, false, "DE", m_Ueberschrift);
+            m_Buttons.Reset();
+            return m_Buttons;
         }
 
         static void Klicken(Control wo, string name) => ((Button)wo.Controls.Find(name, true)[0]).PerformClick();
@@ -101,6 +106,18 @@ namespace PALManager.Tests
             buttons.AlleLaden(m_Wurzel);
             Assert.Equal(2, Maincontroller.Daten.PAL_Liste.Count);
             Assert.Equal(4, Maincontroller.Daten.GRD_Punktliste.Rows.Count);
+        }
+
+        [Fact]
+        public void AlleLaden_UnlesbareListe_WirdGemeldetUndUebersprungen()
+        {
+            Directory.CreateDirectory(Path.Combine(m_Wurzel, "Kaputt"));
+            File.WriteAllText(Path.Combine(m_Wurzel, "Kaputt", "PointsAndLines.xml"), "<CL_obmenoPointsAndLines><Points>");
+            UC_Buttons buttons = Erstellen(true);
+            buttons.AlleLaden(m_Wurzel);
+
+            Assert.Contains("ObmenoMessageBox", m_Gesehen);
+            Assert.Equal(new[] { "ListeA", "ListeB" }, Maincontroller.Daten.PAL_Liste.Keys.OrderBy(k => k));
         }
 
         [Fact]
@@ -144,6 +161,7 @@ namespace PALManager.Tests
         public void Dispose()
         {
             m_Antworten.Dispose();
+            m_Buttons?.Reset();
             Directory.Delete(m_Wurzel, true);
         }
     }
