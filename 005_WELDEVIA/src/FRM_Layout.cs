@@ -31,7 +31,7 @@ namespace WELDEVIA
             Controls.Add(Listen);
             if (Maincontroller.Daten.IstPC)
             {
-                Text = LBL_Kopf_Export.Visible ? LBL_Kopf_Export.Text : LBL_Kopf_PDF.Visible ? LBL_Kopf_PDF.Text : LBL_Kopf_PunktListe.Text;
+                Text = Layout == UC_DragDropListen.WelchesLayout.Export ? LBL_Kopf_Export.Text : Layout == UC_DragDropListen.WelchesLayout.PDF ? LBL_Kopf_PDF.Text : LBL_Kopf_PunktListe.Text;
                 ControlBox = true;
             }
         }

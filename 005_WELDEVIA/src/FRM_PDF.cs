@@ -33,8 +33,6 @@ namespace WELDEVIA
             BTN_Cancel.Location = new Point(6, 6);
             BTN_OK.Size = new Size(45, 45);
             BTN_OK.CornerRadius = 15;
-            // 51 = 45 button width + 6 margin, right-aligning OK in the bottom panel.
-            BTN_OK.Location = new Point(PNL_Unten.Width - 51, 6);
             BTN_Protokoll.Size = new Size(135, 45);
             BTN_Protokoll.CornerRadius = 15;
             BTN_Protokoll.Location = new Point(BTN_Protokoll.Location.X, 6);
@@ -52,6 +50,9 @@ namespace WELDEVIA
             CHK_Linie.Height = CHK_Linie.Font.Height + 5;
             this.Height = 242;
             this.Width = 225;
+            // 51 = 45 button width + 6 margin, right-aligning OK in the bottom panel once the form
+            // has its PC width (hidden, OK would not follow the panel under Mono).
+            BTN_OK.Location = new Point(PNL_Unten.Width - 51, 6);
         }
         Point MausPosition;
         private bool FensterBewegen = false;
