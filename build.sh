@@ -9,7 +9,7 @@ pkgs=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 runner="$pkgs/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 out=$(mktemp -d)
 set +e
-xvfb-run -a mono "$runner" tests/bin/Debug/Tests.dll -noappdomain -xml "$out/result.xml"
+timeout 1800 xvfb-run -a mono "$runner" tests/bin/Debug/Tests.dll -noappdomain -xml "$out/result.xml"
 rc=$?
 set -e
 python3 - "$out/result.xml" <<'PY'
