@@ -71,7 +71,7 @@ namespace WELDEVIA
             string PDFName = Path.Combine(Daten.Parameter.VerzeichnisSpeichern, Daten.Uebersetzung.UebersetzeText("PDF_Titel") + "_" + string.Format("_{0:yyyy_MM_dd_HHmmss}", DateTime.Now) + ".pdf");
             Explorer ZielOrdner = new Explorer();
             ZielOrdner.AddExtension = true;
-            ZielOrdner.Filter = "PDF ( *.pdf ) | .pdf";
+            ZielOrdner.Filter = "PDF ( *.pdf ) | *.pdf";
             ZielOrdner.FileName = Path.GetFileName(PDFName);
             ZielOrdner.InitialDirectory = Path.GetDirectoryName(PDFName);
             ZielOrdner.WindowsExplorer = Daten.IstPC;

@@ -96,7 +96,7 @@ namespace OBMENO_ExplorerSelect
             }
         }
 
-        /// <summary>Filter bereinigt: Leerzeichen entfernt, ".x" wird "*.x"; ungültig ergibt "".</summary>
+        /// <summary>Filter bereinigt: Leerzeichen entfernt; ungültig ergibt "".</summary>
         internal string FilterText()
         {
             if (string.IsNullOrEmpty(Filter))
@@ -111,7 +111,7 @@ namespace OBMENO_ExplorerSelect
                 {
                     List<string> muster = new List<string>();
                     foreach (string m in teile[i].Split(';'))
-                        muster.Add(m.Trim().StartsWith(".") ? "*" + m.Trim() : m.Trim());
+                        muster.Add(m.Trim());
                     teile[i] = string.Join(";", muster);
                 }
             }
