@@ -278,7 +278,7 @@ namespace DradaRel
                 MailMessage _email = new MailMessage();
                 MailAddress _senderMail = new MailAddress("3D-Support@firma.example");
                 _email.From = _senderMail;
-                _email.To.Add("max.mustermann@firma.example");
+                _email.To.Add(Empfaenger);
 
                 // The check covers only null or empty; a path to a file that does not exist makes
                 // the Attachment constructor throw outside the try, so the exception reaches the

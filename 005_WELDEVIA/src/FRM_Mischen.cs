@@ -269,9 +269,10 @@ namespace WELDEVIA
         private void BTN_Zurueck_Click(object sender, EventArgs e)
         {
             Maincontroller.Daten.Protokoll.Hinzufuegen(sender, Name);
+            Ergebnisse[aktuellerPunkt] = ErgebnisPunkt;
             aktuellerPunkt--;
-            // Moving to another group starts again from a fresh clone of that group's key point.
-            ErgebnisPunkt = KeyListe[aktuellerPunkt].Clone();
+            // Moving to another group shows its stored result, else a fresh clone of its key point.
+            ErgebnisPunkt = Ergebnisse.ContainsKey(aktuellerPunkt) ? Ergebnisse[aktuellerPunkt] : KeyListe[aktuellerPunkt].Clone();
             DatenAnzeigen();
         }
 
@@ -280,7 +281,7 @@ namespace WELDEVIA
             Maincontroller.Daten.Protokoll.Hinzufuegen(sender, Name);
             Ergebnisse[aktuellerPunkt] = ErgebnisPunkt;
             aktuellerPunkt++;
-            ErgebnisPunkt = KeyListe[aktuellerPunkt].Clone();
+            ErgebnisPunkt = Ergebnisse.ContainsKey(aktuellerPunkt) ? Ergebnisse[aktuellerPunkt] : KeyListe[aktuellerPunkt].Clone();
             DatenAnzeigen();
             gemischtePunkte[aktuellerPunkt] = true;
             // OK is enabled only when the last group is reached through BTN_Vor.

@@ -58,13 +58,16 @@ namespace WELDEVIA
         /// <summary>
         /// Nimmt die Punkte, Linien und DGMs dieser Liste in Maincontroller.Daten.Gemischt auf (dieselben Objekte,
         /// neue Schlüssel). Ein DGM-Schlüssel, den Gemischt schon hat, wird in dieser Liste neu vergeben.
+        /// Die erste Liste nach dem Start oder nach "Neu" gibt Gemischt eine eigene Datei in einem neuen Unterordner von Temp.
         /// </summary>
         public void NachGemischt()
         {
             CL_obmenoPointsAndLines Gemischt = Maincontroller.Daten.Gemischt;
             if (string.IsNullOrEmpty(Gemischt.FullFileName))
             {
-                Gemischt.FullFileName = m_PointsAndLines.FullFileName;
+                string Ordner = System.IO.Path.Combine(Konstante.ParameterVerzeichnis + @"\Temp", Guid.NewGuid().ToString("N"));
+                System.IO.Directory.CreateDirectory(Ordner);
+                Gemischt.FullFileName = System.IO.Path.Combine(Ordner, "PointsAndLines.xml");
             }
 
             if (m_PointsAndLines.DGMs.DgmEntries.Keys.Any(k => Gemischt.DGMs.DgmEntries.ContainsKey(k)))

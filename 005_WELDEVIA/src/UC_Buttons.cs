@@ -444,6 +444,11 @@ namespace WELDEVIA
             {
                 FensterBeschriftung.Show(FindForm());
                 FensterBeschriftung.Anfang = true;
+                // nach einer Beschriftung versteckt sich das Fenster, der Button geht mit aus
+                if (!FensterBeschriftung.Visible)
+                {
+                    BTN_Beschriftung.Active = false;
+                }
             }
             else
             {

@@ -200,6 +200,7 @@ namespace WELDEVIA
             this.LBL_Precision.TabIndex = 13;
             this.LBL_Precision.Tag = "Precision";
             this.LBL_Precision.Text = "Precision";
+            this.LBL_Precision.Click += new System.EventHandler(this.LBL_Alle_Click);
             // 
             // LBL_DeviceInfo
             // 
@@ -211,6 +212,7 @@ namespace WELDEVIA
             this.LBL_DeviceInfo.TabIndex = 14;
             this.LBL_DeviceInfo.Tag = "DeviceInfo";
             this.LBL_DeviceInfo.Text = "DeviceInfo";
+            this.LBL_DeviceInfo.Click += new System.EventHandler(this.LBL_Alle_Click);
             // 
             // UC_Punkt
             // 

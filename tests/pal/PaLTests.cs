@@ -105,6 +105,8 @@ namespace PALManager.Tests
                 OnMouseDown(e);
                 OnMouseUp(e);
             }
+
+            public void Esc() => OnKeyDown(new KeyEventArgs(Keys.Escape));
         }
 
         static vdHandle Zeichne(vdDocument doc, vdFigure figur)
@@ -155,6 +157,10 @@ namespace PALManager.Tests
             Assert.False(Waehle(pal, doc, () => doc.CommandAction.Cancel(), out p, out l, out istPunkt, out h, out status));
             Assert.Equal(StatusCode.Cancel, status);
             Assert.Null(h);
+
+            // Esc reaches a waiting pick through the view's key-down (Mono raises no ProcessCmdKey inside DoEvents)
+            Assert.False(Waehle(pal, doc, () => ansicht.Esc(), out p, out l, out istPunkt, out h, out status));
+            Assert.Equal(StatusCode.Cancel, status);
         }
 
         [Fact]

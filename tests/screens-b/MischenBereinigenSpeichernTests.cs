@@ -127,12 +127,14 @@ namespace PALManager.Tests
                       .Dann("ObmenoMessageBox", Meldung(meldungen, DialogResult.OK))
                       .Dann("FRM_Mischen", f =>
                       {
-                          // Gruppe 1 (A1, B1): Code vom zweiten Punkt übernehmen
+                          // Gruppe 1 (A1, B1): Code vom zweiten Punkt übernehmen, vor und wieder zurück
                           Assert.Equal("1/2", Text(f, "LBL_Merge_Zaehler"));
                           Control b1 = f.Controls.Find("FLOW_Punkte", true)[0].Controls[1];
                           typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(b1.Controls.Find("LBL_Code", true)[0], new object[] { EventArgs.Empty });
-                          Klicken(f, "BTN_OK");
+                          Klicken(f, "BTN_Vor");
                       })
+                      .Dann("FRM_Mischen", f => Klicken(f, "BTN_Zurueck"))
+                      .Dann("FRM_Mischen", f => Klicken(f, "BTN_OK"))
                       .Dann("FRM_Mischen", f => Klicken(f, "BTN_OK"))
                       .Dann("ObmenoMessageBox", Meldung(meldungen, DialogResult.OK))
                       .Dann("ObmenoMessageBox", Meldung(meldungen, DialogResult.OK));
@@ -161,6 +163,7 @@ namespace PALManager.Tests
         public void Bereinigen_OhneBestaetigung_LoeschtNullpunktUndDoppelte()
         {
             UC_Buttons buttons = Laden(false, "ListeA", "ListeB");
+            string datei = Path.Combine(m_Wurzel, "ListeA", "PointsAndLines.xml"), vorher = File.ReadAllText(datei);
             Maincontroller.Daten.Parameter.Bereinigen_Bestaetigen = false;
             List<string> meldungen = new List<string>();
             using (Ablauf ablauf = new Ablauf())
@@ -172,6 +175,8 @@ namespace PALManager.Tests
             }
             Assert.Equal(new[] { "A1:BA", "A2:SC", "B1:BX", "B2:HY" }, Codes());
             Assert.Equal(new[] { "2 FRM_Bereinigen_ElementeBereinigt" }, meldungen);
+            // gespeichert wird die Arbeitskopie, die geladene Liste bleibt
+            Assert.Equal(vorher, File.ReadAllText(datei));
         }
 
         [Fact]

@@ -141,7 +141,7 @@ namespace PALManager.Tests
             new PAL(b).NachGemischt();
 
             CL_obmenoPointsAndLines g = Maincontroller.Daten.Gemischt;
-            Assert.Equal(a.FullFileName, g.FullFileName);
+            Assert.StartsWith(@"C:\obmeno-pilot-data\OBMENO-PALManager\Temp", g.FullFileName);
             Assert.Equal(2, g.Points.PointEntries.Count);
             Assert.Equal(2, g.DGMs.DgmEntries.Count);
             int neu = b.DGMs.DgmEntries.Keys.Single();

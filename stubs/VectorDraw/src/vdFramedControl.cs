@@ -25,8 +25,10 @@ namespace vdControls
 
     public class vdRuler
     {
+      internal Control m_Control;
+      private bool m_Visible;
       public int ExponentialLimit { get; set; }
-      public bool Visible { get; set; }
+      public bool Visible { get => m_Visible; set { m_Visible = value; m_Control?.Invalidate(); } }
     }
 
     public class vdScrollControl
@@ -47,6 +49,7 @@ namespace vdControls
       SetStyle(ControlStyles.Selectable | ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
       BaseControl = new vdBaseControl(new vdDocument());
       BaseControl.ActiveDocument.m_Control = this;
+      ScrollableControl.RulerObject.m_Control = this;
     }
 
     public vdBaseControl BaseControl { get; }
@@ -175,6 +178,13 @@ namespace vdControls
     {
       if (keyData == Keys.Escape && (Doc.m_Eingaben.Count > 0 || Doc.m_Modus != null)) { Doc.Abbrechen(); return true; }
       return base.ProcessCmdKey(ref msg, keyData);
+    }
+
+    /// <summary>Unter Mono kommt Esc in einer DoEvents-Schleife nur hier an, nicht in ProcessCmdKey.</summary>
+    protected override void OnKeyDown(KeyEventArgs e)
+    {
+      if (e.KeyCode == Keys.Escape && (Doc.m_Eingaben.Count > 0 || Doc.m_Modus != null)) { Doc.Abbrechen(); e.Handled = true; }
+      base.OnKeyDown(e);
     }
 
     /// <summary>Zeichnet in Bildschirmkoordinaten.</summary>
