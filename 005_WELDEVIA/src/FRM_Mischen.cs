@@ -271,17 +271,21 @@ namespace WELDEVIA
             Maincontroller.Daten.Protokoll.Hinzufuegen(sender, Name);
             Ergebnisse[aktuellerPunkt] = ErgebnisPunkt;
             aktuellerPunkt--;
-            // Moving to another group shows its stored result, else a fresh clone of its key point.
-            ErgebnisPunkt = Ergebnisse.ContainsKey(aktuellerPunkt) ? Ergebnisse[aktuellerPunkt] : KeyListe[aktuellerPunkt].Clone();
+            ErgebnisPunkt = GespeichertesErgebnis(aktuellerPunkt);
             DatenAnzeigen();
         }
+
+        /// <summary>
+        /// Moving to another group shows its stored result, else a fresh clone of its key point.
+        /// </summary>
+        private CL_obmenoPoint GespeichertesErgebnis(int Gruppe) => Ergebnisse.ContainsKey(Gruppe) ? Ergebnisse[Gruppe] : KeyListe[Gruppe].Clone();
 
         private void BTN_Vor_Click(object sender, EventArgs e)
         {
             Maincontroller.Daten.Protokoll.Hinzufuegen(sender, Name);
             Ergebnisse[aktuellerPunkt] = ErgebnisPunkt;
             aktuellerPunkt++;
-            ErgebnisPunkt = Ergebnisse.ContainsKey(aktuellerPunkt) ? Ergebnisse[aktuellerPunkt] : KeyListe[aktuellerPunkt].Clone();
+            ErgebnisPunkt = GespeichertesErgebnis(aktuellerPunkt);
             DatenAnzeigen();
             gemischtePunkte[aktuellerPunkt] = true;
             // OK is enabled only when the last group is reached through BTN_Vor.

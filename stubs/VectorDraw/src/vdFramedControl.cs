@@ -174,16 +174,20 @@ namespace vdControls
       base.OnMouseWheel(e);
     }
 
-    protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+    /// <summary>Esc bricht eine wartende Eingabe oder einen Modus ab; true, wenn abgebrochen wurde.</summary>
+    private bool EscAbbruch(Keys taste)
     {
-      if (keyData == Keys.Escape && (Doc.m_Eingaben.Count > 0 || Doc.m_Modus != null)) { Doc.Abbrechen(); return true; }
-      return base.ProcessCmdKey(ref msg, keyData);
+      if (taste != Keys.Escape || (Doc.m_Eingaben.Count == 0 && Doc.m_Modus == null)) return false;
+      Doc.Abbrechen();
+      return true;
     }
+
+    protected override bool ProcessCmdKey(ref Message msg, Keys keyData) => EscAbbruch(keyData) || base.ProcessCmdKey(ref msg, keyData);
 
     /// <summary>Unter Mono kommt Esc in einer DoEvents-Schleife nur hier an, nicht in ProcessCmdKey.</summary>
     protected override void OnKeyDown(KeyEventArgs e)
     {
-      if (e.KeyCode == Keys.Escape && (Doc.m_Eingaben.Count > 0 || Doc.m_Modus != null)) { Doc.Abbrechen(); e.Handled = true; }
+      if (EscAbbruch(e.KeyCode)) e.Handled = true;
       base.OnKeyDown(e);
     }
 
