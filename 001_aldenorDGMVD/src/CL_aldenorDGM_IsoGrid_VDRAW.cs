@@ -683,7 +683,7 @@ namespace aldenor.DGM_VD
             if(eMsgErg == System.Windows.Forms.DialogResult.None) return System.Windows.Forms.DialogResult.Cancel;
             if(eMsgErg == System.Windows.Forms.DialogResult.No) return System.Windows.Forms.DialogResult.OK;
 
-            Frm_aldenorDGM_DelLayerIso frmDelLayerIso = new Frm_aldenorDGM_DelLayerIso();
+            using Frm_aldenorDGM_DelLayerIso frmDelLayerIso = new Frm_aldenorDGM_DelLayerIso();
             System.Windows.Forms.DialogResult eErg = frmDelLayerIso.ShowDialog();
             if(!(eErg == System.Windows.Forms.DialogResult.OK))
                 return System.Windows.Forms.DialogResult.Cancel;
@@ -697,7 +697,7 @@ namespace aldenor.DGM_VD
 
         public bool Action_CreateContourLines(string csLayer)
         {
-            Frm_aldenorDGM_Isolinien frmIso = new Frm_aldenorDGM_Isolinien(this.m_clVdDocument, base.Application
+            using Frm_aldenorDGM_Isolinien frmIso = new Frm_aldenorDGM_Isolinien(this.m_clVdDocument, base.Application
                                                                  , E_aldenorDGM_DlgColor.ShowBoth, base.Punkte.m_dZ_min, base.Punkte.m_dZ_max);
             System.Windows.Forms.DialogResult eDr = System.Windows.Forms.DialogResult.OK;
 

@@ -117,8 +117,8 @@ namespace DradaRel
         {
             // For example, C:\obmeno-pilot-data\OBMENO-<app>\Log.
             Pfad = Path.Combine(Pfad, "OBMENO-" + Maincontroller.Daten.welcheAnwendung, "Log");
-            FileInfo letzte = GetNewestFile(new DirectoryInfo(Pfad));
-            // With no file, the selection stays null and the text box stays empty.
+            FileInfo letzte = Directory.Exists(Pfad) ? GetNewestFile(new DirectoryInfo(Pfad)) : null;
+            // With no folder or no file, the selection stays null and the text box stays empty.
             if (letzte == null)
                 return;
 

@@ -104,9 +104,10 @@ namespace DradaRel
         /// <returns></returns>
         public static bool LogSenden(OBMENOAnwendungen welcheAnwendung, string Empfaenger, string BetreffText, string BodyText, bool Silent, bool IstPC, string LaenderCode, bool Entwicklung)
         {
+            Maincontroller.Daten.welcheAnwendung = welcheAnwendung;
+            Maincontroller.Daten.IstPC = IstPC;
+            Maincontroller.Daten.Uebersetzung.Code = LaenderCode;
 
-            // In this overload welcheAnwendung, IstPC and LaenderCode are never written to
-            // Maincontroller.Daten, so FRM_Main sees whatever values an earlier call left there.
             if (Entwicklung)
             {
                 FRM_Entwicklung _Entwcklung = new FRM_Entwicklung(Empfaenger);
@@ -275,7 +276,7 @@ namespace DradaRel
             else
             {
                 //Mail sende per SMTP
-                MailMessage _email = new MailMessage();
+                using MailMessage _email = new MailMessage();
                 MailAddress _senderMail = new MailAddress("3D-Support@firma.example");
                 _email.From = _senderMail;
                 _email.To.Add(Empfaenger);
@@ -290,7 +291,7 @@ namespace DradaRel
 
                 _email.Subject = BetreffText;
                 _email.Body = BodyText;
-                SmtpClient client = new SmtpClient("mail.firma.example", 25);
+                using SmtpClient client = new SmtpClient("mail.firma.example", 25);
                 // With EnableSsl, SmtpClient starts TLS on port 25; a server that does not offer
                 // it makes Send fail and lands in the catch.
                 client.EnableSsl = true;
@@ -301,8 +302,8 @@ namespace DradaRel
                 client.Credentials = basicCredential;
                 try
                 {
-                    // Only the send itself is guarded; the message and the client are never
-                    // disposed, so the attachment file may stay open.
+                    // Only the send itself is guarded; the message (with its attachment) and the
+                    // client are disposed when the method returns.
                     client.Send(_email);
                 }
                 catch (Exception ex)

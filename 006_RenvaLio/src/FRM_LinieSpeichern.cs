@@ -52,7 +52,8 @@ namespace RenvaLio
         private void LinieInPunkte()
         {
             int nIndex = 0;
-            // m_Linie must not be null here. Each point adds one row and nothing is cleared first.
+            // m_Linie must not be null here. The rows of an earlier line are cleared, then each point adds one row.
+            LST_Punkte.Items.Clear();
             foreach(Point3D Pkt in m_Linie.Polyline)
             {
                 // For example, index 7 with X 0.5 gives "0007" and ".50000", because # digits
@@ -114,7 +115,7 @@ namespace RenvaLio
             {
                 // File.Delete does not throw when the file is missing.
                 File.Delete(dlg.FileComplete);
-                StreamWriter sw = new StreamWriter(dlg.FileComplete);
+                using StreamWriter sw = new StreamWriter(dlg.FileComplete);
                 int nIndex = 0;
                 foreach (Point3D wPoint in m_Linie.Polyline)
                 {

@@ -239,10 +239,10 @@ namespace RenvaLio
             vdFramedControl1.SetLayoutStyle(vdControls.vdFramedControl.LayoutStyle.SlideOuts, false);
             vdFramedControl1.SetLayoutStyle(vdControls.vdFramedControl.LayoutStyle.SlideOuts, false);
             vdFramedControl1.SetLayoutStyle(vdControls.vdFramedControl.LayoutStyle.UCSIcon, false);
-            // The command line is hidden after the status bar options have been set, since
-            // enabling the status bar opens it.
+            // The command line is hidden after the status bar has been set, since enabling the
+            // status bar opens it.
+            vdFramedControl1.SetLayoutStyle(vdControls.vdFramedControl.LayoutStyle.StatusBar, IstEinPC && m_Parameter.VDMenue);
             vdFramedControl1.SetLayoutStyle(vdControls.vdFramedControl.LayoutStyle.CommandLine, false);
-            vdFramedControl1.SetLayoutStyle(vdControls.vdFramedControl.LayoutStyle.StatusBar, true);
 
             // Buttons initialisieren/anzeigen
             DLL_Buttons = new UC_Buttons(m_vdDocument, false, IstEinPC, false, Uebersetzung.Code, LBL_Ueberschrift);

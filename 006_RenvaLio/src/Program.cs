@@ -69,7 +69,7 @@ namespace RenvaLio
             while (innerEx != null)
             {
                 innerExMessage += "\n" + innerEx.Message;
-                targetSitesMessages += "\n" + innerEx.TargetSite.ToString();
+                targetSitesMessages += "\n" + innerEx.TargetSite?.ToString();
                 innerStackTraceMessages += "\n" + innerEx.StackTrace;
                 innerEx = innerEx.InnerException;
             }

@@ -60,10 +60,11 @@ namespace LordaTor
         #endregion
 
         /// <summary>
-        /// m_Abfrage is not set here, so the hint label keeps the value from the last static call.
+        /// Abfrage sets whether the hint label is shown, as in the static call.
         /// </summary>
         public bool IstEinPC(LizenzProdukte aufrufendesProgramm, ref string Laendercode, ref bool amPAD, bool Abfrage)
         {
+            m_Abfrage = Abfrage;
             Uebersetzung.Code = Laendercode;
             m_aufrufendesProgramm = aufrufendesProgramm;
             bool Ergebnis = Funktion(ref amPAD);
@@ -123,7 +124,7 @@ namespace LordaTor
                 // controls.
                 Uebersetzung.DLLName = "Start";
                 Uebersetzung.ResourceStream = new MemoryStream(global::LordaTor.Properties.Resources.aldenorOBMENO_Resources_Start);
-                FRM_Start FrmFrage = new FRM_Start();
+                using FRM_Start FrmFrage = new FRM_Start();
                 FrmFrage.SpracheUmschalten();
                 DialogResult Antwort = FrmFrage.ShowDialog();
                 // BTN_PC sets Cancel. Any other result keeps IstPC false, i.e. tablet.

@@ -109,5 +109,32 @@ namespace PALManager.Tests
             Assert.Equal(Vorgewaehlt, NachFremd);
             Assert.Equal(Path.GetFullPath(Path.Combine(m_Log, "alt.log")) + "|alt", NachAlt);
         }
+
+        /// <summary>Opens the dialog through Senden, reads its preselection and cancels it</summary>
+        static string Vorauswahl(Func<bool> Senden)
+        {
+            string Stand = null;
+            Timer Antworten = new Timer { Interval = 50 };
+            Antworten.Tick += (s, e) =>
+            {
+                if (Application.OpenForms.OfType<FRM_Main>().FirstOrDefault() is FRM_Main f && Stand == null)
+                {
+                    Stand = f.AusgewaehlteDatei + "|" + f.Controls.Find("TXT_LetztesLog", true)[0].Text;
+                    f.DialogResult = DialogResult.Cancel;
+                }
+            };
+            Antworten.Start();
+            Assert.False(Senden());
+            Antworten.Stop();
+            return Stand;
+        }
+
+        [Fact]
+        public void Ohne_Logordner_keine_Auswahl_Entwicklungsaufruf_nimmt_seine_Anwendung()
+        {
+            Assert.Equal("|", Vorauswahl(() => Funktionen.LogSenden(Funktionen.OBMENOAnwendungen.Navi, "a@b.example", "Betreff", "Text", false, false, "DE")));
+            Assert.Equal(Path.GetFullPath(Path.Combine(m_Log, "Woche", "neu.log")) + "|neu",
+                Vorauswahl(() => Funktionen.LogSenden(Funktionen.OBMENOAnwendungen.Geo, "a@b.example", "Betreff", "Text", false, false, "DE", false)));
+        }
     }
 }

@@ -140,5 +140,19 @@ namespace PALManager.Tests
                 f.Close();
             }
         }
+
+        [Fact]
+        public void Fehlerhandler_protokolliert_nie_geworfene_innere_Ausnahme()
+        {
+            Exception Fehler;
+            try { throw new InvalidOperationException("aussen", new Exception("innen_" + m_Ordner)); }
+            catch (Exception ex) { Fehler = ex; }
+
+            typeof(FRM_Main).Assembly.GetType("RenvaLio.Program").GetMethod("Application_ThreadException", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                .Invoke(null, new object[] { null, new System.Threading.ThreadExceptionEventArgs(Fehler) });
+
+            string Log = Path.Combine("C:\\obmeno-pilot-data", "OBMENO-PALManager", "Log", "PALManager_" + DateTime.Now.ToString("yyyyMMdd") + ".log");
+            Assert.Contains("innen_" + m_Ordner, File.ReadAllText(Log));
+        }
     }
 }
