@@ -100,8 +100,7 @@ namespace WELDEVIA
    /// <param name="e">Die <see cref="DragEventArgs"/> Instanz, die die Ereignisdaten enthält.</param>
    private void Flow_DragDrop(object sender, DragEventArgs e)
       {
-      // Flow_DragEnter accepts every drag as a move, so this handler expects the dragged data to
-      // hold a DragDropLabel.
+      // Flow_DragEnter accepts only drags holding a DragDropLabel, so this handler gets one.
       DragDropLabel Quelle = (DragDropLabel)e.Data.GetData(typeof(DragDropLabel));
       FlowLayoutPanel Ziel = (FlowLayoutPanel)sender;
       FlowLayoutPanel QuellePanel = (FlowLayoutPanel)Quelle.Parent;
@@ -144,7 +143,7 @@ namespace WELDEVIA
    /// <param name="e">Die <see cref="DragEventArgs"/> Instanz, die die Ereignisdaten enthält.</param>
    private void Flow_DragEnter(object sender, DragEventArgs e)
       {
-      e.Effect = DragDropEffects.Move;
+      e.Effect = e.Data.GetDataPresent(typeof(DragDropLabel)) ? DragDropEffects.Move : DragDropEffects.None;
       }
    /// <summary>
    /// Behandelt das Load-Ereignis des FRM_Attribute-Controls.
@@ -273,8 +272,10 @@ namespace WELDEVIA
    /// <param name="e">Die <see cref="EventArgs"/> Instanz, die die Ereignisdaten enthält.</param>
    private void BTN_Hilfe_Click(object sender, EventArgs e)
       {
-      FRM_Hilfe_DragDrop Hilfe = new FRM_Hilfe_DragDrop();
-      Hilfe.ShowDialog();
+      using (FRM_Hilfe_DragDrop Hilfe = new FRM_Hilfe_DragDrop())
+         {
+         Hilfe.ShowDialog();
+         }
       }
    /// <summary>
    /// Durch die Benutzende Komponente verwendete Ressourcen bereinigen.

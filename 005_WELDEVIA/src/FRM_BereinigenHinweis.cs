@@ -108,8 +108,10 @@ namespace WELDEVIA
         private void BTN_Einstellungen_Click(object sender, EventArgs e)
         {
             Maincontroller.Daten.Protokoll.Hinzufuegen(sender, Name);
-            FRM_Settings f = new FRM_Settings(Maincontroller.Daten.Uebersetzung.Code, Maincontroller.Daten.Parameter, Maincontroller.Daten.IstPC);
-            f.ShowDialog();
+            using (FRM_Settings f = new FRM_Settings(Maincontroller.Daten.Uebersetzung.Code, Maincontroller.Daten.Parameter, Maincontroller.Daten.IstPC))
+            {
+                f.ShowDialog();
+            }
         }
         #endregion Einstellungen
 
@@ -163,6 +165,9 @@ namespace WELDEVIA
             this.LBL_Kopf.TabIndex = 154;
             this.LBL_Kopf.Text = "Hinweis Bereinigung";
             this.LBL_Kopf.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.LBL_Kopf.MouseDown += new System.Windows.Forms.MouseEventHandler(this.LBL_Kopf_MouseDown);
+            this.LBL_Kopf.MouseMove += new System.Windows.Forms.MouseEventHandler(this.LBL_Kopf_MouseMove);
+            this.LBL_Kopf.MouseUp += new System.Windows.Forms.MouseEventHandler(this.LBL_Kopf_MouseUp);
             // 
             // LBL_Hinweis
             // 

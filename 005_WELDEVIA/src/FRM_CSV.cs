@@ -294,8 +294,10 @@ namespace WELDEVIA
                     break;
 
                 case Status.Linien:
-                    aktuellerStatus = Status.Liste;
-                    ObjekteFuellen(true);
+                    // Back to the choice panel, the step before the lines.
+                    aktuellerStatus = Status.Auswahl;
+                    PNL_Auswahl.Visible = true;
+                    PNL_Liste.Visible = false;
                     break;
 
                 case Status.DGM:
@@ -335,66 +337,72 @@ namespace WELDEVIA
 
             StreamWriter Datei = new StreamWriter(objExplorer.FileName);
 
-            // Punkte
-            foreach (string eineListe in ausgewaehlteListen)
+            try
             {
-                if (CHK_Punkte.Checked)
+                // Punkte
+                foreach (string eineListe in ausgewaehlteListen)
                 {
-                    foreach (KeyValuePair<int, obmeno.PaL.CL_obmenoPoint> einPunkt in Maincontroller.Daten.PAL_Liste[eineListe.ToString()].PointsAndLines.Points.PointEntries)
+                    if (CHK_Punkte.Checked)
                     {
-                        PunktNummer++;
-                        Datei.WriteLine(TextAufbauen(Status.Punkte, einPunkt.Value, eineListe, "", 0, false));
-                    }
-                }
-
-                // Linien
-                if (CHK_Linien.Checked)
-                {
-                    foreach (string eineLinie in ausgewaehlteLinien)
-                    {
-                        foreach (KeyValuePair<int, obmeno.PaL.CL_obmenoLine> einePalLinie in Maincontroller.Daten.PAL_Liste[eineListe.ToString()].PointsAndLines.Lines.LineEntries)
+                        foreach (KeyValuePair<int, obmeno.PaL.CL_obmenoPoint> einPunkt in Maincontroller.Daten.PAL_Liste[eineListe.ToString()].PointsAndLines.Points.PointEntries)
                         {
-                            // Lines are matched by description in every selected list. Every line
-                            // carrying a selected description is exported, including several in
-                            // one list with the same description.
-                            if (einePalLinie.Value.Attributes.Description.Equals(eineLinie))
+                            PunktNummer++;
+                            Datei.WriteLine(TextAufbauen(Status.Punkte, einPunkt.Value, eineListe, "", 0, false));
+                        }
+                    }
+
+                    // Linien
+                    if (CHK_Linien.Checked)
+                    {
+                        foreach (string eineLinie in ausgewaehlteLinien)
+                        {
+                            foreach (KeyValuePair<int, obmeno.PaL.CL_obmenoLine> einePalLinie in Maincontroller.Daten.PAL_Liste[eineListe.ToString()].PointsAndLines.Lines.LineEntries)
                             {
-                                LinienNummer++;
-                                int I = 1;
-
-                                foreach (Point3D einPunkt in einePalLinie.Value.Polyline)
+                                // Lines are matched by description in every selected list. Every line
+                                // carrying a selected description is exported, including several in
+                                // one list with the same description.
+                                if (einePalLinie.Value.Attributes.Description.Equals(eineLinie))
                                 {
-                                    obmeno.PaL.CL_obmenoPoint NeuerPunkt = new obmeno.PaL.CL_obmenoPoint(einPunkt);
+                                    LinienNummer++;
+                                    int I = 1;
 
-                                    // Line attributes are copied onto each vertex point wherever
-                                    // the point's attribute type has a property of the same name.
-                                    // If the conversion fails, that property keeps the value the
-                                    // new point already has.
-                                    foreach (PropertyInfo eineEigenschaft in einePalLinie.Value.Attributes.GetType().GetProperties())
+                                    foreach (Point3D einPunkt in einePalLinie.Value.Polyline)
                                     {
-                                        if (NeuerPunkt.Attributes.GetType().GetProperty(eineEigenschaft.Name) != null)
+                                        obmeno.PaL.CL_obmenoPoint NeuerPunkt = new obmeno.PaL.CL_obmenoPoint(einPunkt);
+
+                                        // Line attributes are copied onto each vertex point wherever
+                                        // the point's attribute type has a property of the same name.
+                                        // If the conversion fails, that property keeps the value the
+                                        // new point already has.
+                                        foreach (PropertyInfo eineEigenschaft in einePalLinie.Value.Attributes.GetType().GetProperties())
                                         {
-                                            var sollwert = einePalLinie.Value.Attributes.GetType().GetProperty(eineEigenschaft.Name).GetValue(einePalLinie.Value.Attributes, null);
-                                            PropertyInfo istwert = NeuerPunkt.Attributes.GetType().GetProperty(eineEigenschaft.Name);
-                                            try
+                                            if (NeuerPunkt.Attributes.GetType().GetProperty(eineEigenschaft.Name) != null)
                                             {
-                                                istwert.SetValue(NeuerPunkt.Attributes, Convert.ChangeType(sollwert, istwert.PropertyType), null);
+                                                var sollwert = einePalLinie.Value.Attributes.GetType().GetProperty(eineEigenschaft.Name).GetValue(einePalLinie.Value.Attributes, null);
+                                                PropertyInfo istwert = NeuerPunkt.Attributes.GetType().GetProperty(eineEigenschaft.Name);
+                                                try
+                                                {
+                                                    istwert.SetValue(NeuerPunkt.Attributes, Convert.ChangeType(sollwert, istwert.PropertyType), null);
+                                                }
+                                                catch { }
                                             }
-                                            catch { }
                                         }
+                                        Datei.WriteLine(TextAufbauen(Status.Linien, NeuerPunkt, eineListe, eineLinie, I, true));
+                                        I++;
                                     }
-                                    Datei.WriteLine(TextAufbauen(Status.Linien, NeuerPunkt, eineListe, eineLinie, I, true));
-                                    I++;
                                 }
                             }
                         }
                     }
                 }
             }
+            finally
+            {
+                // Closes the file and stops the splash also when writing a row throws.
+                Datei.Close();
+                SplashScreenClientLib.SplashScreenClient.Stop();
+            }
 
-            Datei.Close();
-
-            SplashScreenClientLib.SplashScreenClient.Stop();
             Util.MeldungAnzeigen(OBMENOMessageBoxen.MsgTitle.INFO, OBMENOMessageBoxen.ButLayout.OK,
                             Maincontroller.Daten.Uebersetzung.UebersetzeText("TXT_DateiGespeichert", "Datei gespeichert") + "\r\n\r\n" +
                             System.IO.Path.GetDirectoryName(objExplorer.FileName) + " :\r\n\r\n" +

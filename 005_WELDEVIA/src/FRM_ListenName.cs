@@ -162,7 +162,7 @@ namespace WELDEVIA
             PIC_OBMENO_Logo.BackColor = Color.Black;
             PIC_OBMENO_Logo.BackgroundImage = (Image)resources.GetObject("PIC_OBMENO_Logo.BackgroundImage");
             PIC_OBMENO_Logo.BackgroundImageLayout = ImageLayout.Zoom;
-            PIC_OBMENO_Logo.Location = new Point(816, 0);
+            PIC_OBMENO_Logo.Location = new Point(218, 0);
             PIC_OBMENO_Logo.Name = "PIC_OBMENO_Logo";
             PIC_OBMENO_Logo.Size = new Size(50, 50);
             PIC_OBMENO_Logo.SizeMode = PictureBoxSizeMode.Zoom;

@@ -229,6 +229,9 @@ namespace WELDEVIA
         private void DatenAnzeigen()
         {
            
+            // Clear only detaches the old point controls; disposing them frees their handles.
+            foreach (Control Alt in FLOW_Punkte.Controls.Cast<Control>().Concat(PNL_Ergebnis.Controls.Cast<Control>()).ToList())
+                Alt.Dispose();
             FLOW_Punkte.Controls.Clear();
             // The counter is 1-based: index 2 of 5 groups shows "3/5".
             LBL_Merge_Zaehler.Text = (aktuellerPunkt + 1).ToString() + "/" + KeyListe.Count.ToString();
@@ -263,6 +266,13 @@ namespace WELDEVIA
                 SCB_1.LargeChange = ucNeu.Width;
                 SCB_1.SmallChange = ucNeu.Width;
                 SCB_1.Enabled = true;
+            }
+            else
+            {
+                // A group that fits starts unscrolled, also after a wider group.
+                SCB_1.Value = 0;
+                SCB_1.Enabled = false;
+                FLOW_Punkte.Location = new Point(0, 0);
             }
             ZoomMarkierung();
         }

@@ -59,8 +59,10 @@ namespace WELDEVIA
                 // trailing separator counts as new.
                 if (item.Value.Verzeichnis.Equals(System.IO.Path.GetDirectoryName(Dateiname)))
                 {
-                    FRM_doppeltePAL frm = new FRM_doppeltePAL();
-                    frm.ShowDialog();
+                    using (FRM_doppeltePAL frm = new FRM_doppeltePAL())
+                    {
+                        frm.ShowDialog();
+                    }
                     // Stops at the first match once the modal notice is closed; no match,
                     // including an empty list, returns false.
                     return true;
@@ -122,6 +124,10 @@ namespace WELDEVIA
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                grfx.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -176,6 +182,9 @@ namespace WELDEVIA
             this.LBL_Kopf.TabIndex = 159;
             this.LBL_Kopf.Text = "Hinweis PAL bereits geladen";
             this.LBL_Kopf.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.LBL_Kopf.MouseDown += new System.Windows.Forms.MouseEventHandler(this.LBL_Kopf_MouseDown);
+            this.LBL_Kopf.MouseMove += new System.Windows.Forms.MouseEventHandler(this.LBL_Kopf_MouseMove);
+            this.LBL_Kopf.MouseUp += new System.Windows.Forms.MouseEventHandler(this.LBL_Kopf_MouseUp);
             // 
             // PIC_OBMENO_Logo
             // 

@@ -96,12 +96,13 @@ namespace WELDEVIA
         /// <param name="e"></param>
         private void BTN_Calendar_Bis_Click(object sender, EventArgs e)
         {
-            FRM_Datum frm = new FRM_Datum(DTP_Bis.Value, Maincontroller.Daten.Uebersetzung.Code, Maincontroller.Daten.IstPC);
-
-            // Only OK takes the choice; cancelling keeps the current end.
-            if(frm.ShowDialog() == DialogResult.OK)
+            using (FRM_Datum frm = new FRM_Datum(DTP_Bis.Value, Maincontroller.Daten.Uebersetzung.Code, Maincontroller.Daten.IstPC))
             {
-                DTP_Bis.Value = frm.AuswahlDatum;
+                // Only OK takes the choice; cancelling keeps the current end.
+                if(frm.ShowDialog() == DialogResult.OK)
+                {
+                    DTP_Bis.Value = frm.AuswahlDatum;
+                }
             }
         }
 
@@ -112,12 +113,13 @@ namespace WELDEVIA
         /// <param name="e"></param>
         private void BTN_Calendar_Von_Click(object sender, EventArgs e)
         {
-            FRM_Datum frm = new FRM_Datum(DTP_Von.Value, Maincontroller.Daten.Uebersetzung.Code, Maincontroller.Daten.IstPC);
-
-            // As for the end, only OK overwrites the start.
-            if(frm.ShowDialog() == DialogResult.OK)
+            using (FRM_Datum frm = new FRM_Datum(DTP_Von.Value, Maincontroller.Daten.Uebersetzung.Code, Maincontroller.Daten.IstPC))
             {
-                DTP_Von.Value = frm.AuswahlDatum;
+                // As for the end, only OK overwrites the start.
+                if(frm.ShowDialog() == DialogResult.OK)
+                {
+                    DTP_Von.Value = frm.AuswahlDatum;
+                }
             }
         }
 
