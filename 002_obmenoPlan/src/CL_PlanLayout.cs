@@ -375,9 +375,9 @@ namespace obmeno.Plan
         //Headline ist immer kleiner
         dres += WithLine3 ? TextHeight * 0.75 * 1.5 : 0.0;
 
-        // Only the printer-logo flag raises the result to the logo height. With only the other
-        // logo shown, the value is just the text height.
-        dres = WithLogo ? Math.Max(dres, ActualHeightOfLogo) : dres;
+        // Either logo raises the result to the logo height. With no logo shown, the value is just
+        // the text height.
+        dres = Math.Max(dres, ActualHeightOfLogo);
 
         return dres;
       }
@@ -477,6 +477,10 @@ namespace obmeno.Plan
         sx = (float)(fStartX_MM + this.Logo_PositionX);
         clGraphics.DrawImage(imgLogo, sx, sy, facx, facy);
       }
+      if (imgOBMENO != null)
+        imgOBMENO.Dispose();
+      if (imgLogo != null)
+        imgLogo.Dispose();
 
       // Text starts 5 mm to the right of the square logo area, even when no logo was drawn.
       sx = fStartX_MM + (float)ActualHeightOfLogo + 5;
@@ -504,6 +508,7 @@ namespace obmeno.Plan
         str = ReplaceStdTextVars(this.Line3, csBaustelle);
         clGraphics.DrawString(str, printFont, brush, sx, sy);
       }
+      printFont.Dispose();
     }
 
     /// <summary>
@@ -569,13 +574,13 @@ namespace obmeno.Plan
         actLayOut.ActiveViewPort = clVport;
 
         //LOGO des OBMENO
-        if (WithLogo)
+        if (WithLogo || WithOBMENO_Logo)
         {
           string strFileNameLogo1 = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "OBMENO-Logo.bmp");
           string strFileNameLogo2 = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Client-Logo.BMP");
 
           //LOGO des OBMENO
-          if (System.IO.File.Exists(strFileNameLogo1) == true)
+          if (WithOBMENO_Logo && System.IO.File.Exists(strFileNameLogo1) == true)
           {
             clImg = new vdImage();
             clImg.SetUnRegisterDocument(vdDoc);
@@ -600,7 +605,7 @@ namespace obmeno.Plan
           }
 
           //LOGO des Druckers
-          if (System.IO.File.Exists(strFileNameLogo2) == true)
+          if (WithLogo && System.IO.File.Exists(strFileNameLogo2) == true)
           {
             clImg1 = new vdImage();
             clImg1.SetUnRegisterDocument(vdDoc);
@@ -719,12 +724,13 @@ namespace obmeno.Plan
 
     /// <summary>
     /// Serialisiert den Parametersatz
+    /// Bei Fehler wird false, ansonst true zurückgegeben.
     /// </summary>
     /// <param name="strFileName">Der Dateiname</param>
-    internal virtual void Serialize(string strFileName)
+    internal virtual bool Serialize(string strFileName)
     {
       if (string.IsNullOrEmpty(strFileName))
-        return;
+        return false;
 
       System.IO.TextWriter textWriter = null;
       try
@@ -733,12 +739,14 @@ namespace obmeno.Plan
         XmlSerializer serializer = new XmlSerializer(this.GetType());
 
         serializer.Serialize(textWriter, this);
+        return true;
       }
       catch (Exception clEx)
       {
         string csMsg = clEx.Message;
         if (clEx.InnerException != null)
           csMsg = clEx.InnerException.Message;
+        return false;
       }
       finally
       {

@@ -249,7 +249,8 @@ namespace obmeno.Plan
 
     /// <summary>
     /// Adding a state also creates the layer in the drawing when it is missing. The stored state is
-    /// taken from that layer, so it always has version 1.
+    /// taken from that layer, so it always has version 1. Nothing is added when the layer cannot be
+    /// found or made.
     /// </summary>
     internal void AddIfNotExists(string csLayerName, vdDocument clVDpro)
     {
@@ -259,6 +260,8 @@ namespace obmeno.Plan
         return;
 
       vdLayer vdLay = GetOrCreateLayer(clVDpro, csLayerName);
+      if (vdLay == null)
+        return;
       CL_gV_LayerState ls = new CL_gV_LayerState(vdLay.Name, vdLay.Lock, vdLay.Frozen, vdLay.On);
       this.Add(ls);
     }
@@ -494,12 +497,13 @@ namespace obmeno.Plan
 
     /// <summary>
     /// Serialisiert die Daten.
+    /// Bei Fehler wird false, ansonst true zurückgegeben.
     /// </summary>
     /// <param name="strFileName"></param>
-    public virtual void Serialize(string strFileName)
+    public virtual bool Serialize(string strFileName)
     {
       if (strFileName == null || strFileName.Length == 0)
-        return;
+        return false;
 
       System.IO.TextWriter textWriter = null;
       try
@@ -512,12 +516,14 @@ namespace obmeno.Plan
         XmlSerializer serializer = new XmlSerializer(this.GetType());
 
         serializer.Serialize(textWriter, this);
+        return true;
       }
       catch (Exception clEx)
       {
         string csMsg = clEx.Message;
         if (clEx.InnerException != null)
           csMsg = clEx.InnerException.Message;
+        return false;
       }
       finally
       {

@@ -23,7 +23,11 @@ namespace PlanExample
             Zeigen(doc, "Zeichnung");
 
             string xml = Path.Combine(ordner, "Layerzustand.xml");
-            new CL_gV_LayerSettings(doc).Serialize(xml);
+            if (!new CL_gV_LayerSettings(doc).Serialize(xml))
+            {
+                Console.WriteLine("nicht gesichert: " + xml);
+                return 1;
+            }
             Console.WriteLine("gesichert: " + xml);
 
             doc.Layers.FindName("DGM_Gelaende").Frozen = true;

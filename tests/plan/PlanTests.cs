@@ -26,7 +26,7 @@ namespace PALManager.Tests
             string datei = Path.GetTempFileName();
             try
             {
-                new CL_gV_LayerSettings(doc).Serialize(datei);
+                Assert.True(new CL_gV_LayerSettings(doc).Serialize(datei));
                 doc.Layers.FindName("DGM_1").Frozen = true;
                 doc.Layers.FindName("DGM_2").Lock = false;
                 doc.Layers.FindName("Strasse").On = false;
@@ -54,6 +54,21 @@ namespace PALManager.Tests
             Assert.Equal(new[] { "DGM_1", "dgm_2" }, s.Select(z => z.LayerName));
             Assert.True(s.Exists("DGM_1"));
             Assert.False(s.Exists("dgm_1"));
+        }
+
+        [Fact]
+        public void Sichern_in_fehlenden_Ordner_meldet_Fehler()
+        {
+            string datei = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "Layer.xml");
+            Assert.False(new CL_gV_LayerSettings(Dokument("A")).Serialize(datei));
+        }
+
+        [Fact]
+        public void AddIfNotExists_ohne_anlegbaren_Layer_fuegt_nichts_hinzu()
+        {
+            CL_gV_LayerSettings s = new CL_gV_LayerSettings();
+            s.AddIfNotExists("", Dokument());
+            Assert.Empty(s);
         }
 
         [Fact]
@@ -130,6 +145,17 @@ namespace PALManager.Tests
 
             plan.RemovePrintLayout(doc);
             Assert.Null(doc.LayOuts.FindName("OBMENO_Pilot_Layout"));
+        }
+
+        [Fact]
+        public void OBMENO_Logo_ohne_Druckerlogo_hebt_den_Viewport()
+        {
+            vdDocument doc = Dokument();
+            CL_PlanLayout plan = new CL_PlanLayout { WithLogo = false, Logo_Height = 30 };
+            Assert.True(plan.DefinePrintLayout(doc, "B1"));
+            vdViewport vp = doc.LayOuts.FindName("OBMENO_Pilot_Layout").Entities.OfType<vdViewport>().Single();
+            // Textband max(16.5, 30 + 2) = 32, darüber 0.5 und die halbe Viewporthöhe (170 - 0.5) / 2
+            Assert.Equal(32 + 0.5 + 84.75, vp.Center.y, 6);
         }
 
         [Fact]
