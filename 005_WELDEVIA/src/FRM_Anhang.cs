@@ -50,13 +50,14 @@ namespace WELDEVIA
 
         private void FRM_Anhang_Load(object sender, EventArgs e)
         {
-            // Any other extension leaves the display panel empty.
-            switch (Path.GetExtension(m_DateiAnhang))
+            // The extension is compared in lower case. Any other extension leaves the display panel
+            // empty.
+            switch (Path.GetExtension(m_DateiAnhang).ToLowerInvariant())
             {
                 case ".jpg":
                 case ".png":
                 case ".bmp":
-                case ".jepg":
+                case ".jpeg":
                 case ".gif":
                     PictureBox Pic = new PictureBox();
                     Pic.Dock = DockStyle.Fill;
@@ -129,9 +130,14 @@ namespace WELDEVIA
         /// </summary>
         private void InitSound()
         {
+            System.Windows.Threading.DispatcherFrame Geoeffnet = new System.Windows.Threading.DispatcherFrame();
+            Play.MediaOpened += (s, e) => Geoeffnet.Continue = false;
+            Play.MediaFailed += (s, e) => Geoeffnet.Continue = false;
             Play.Open(new Uri(m_DateiAnhang));
             Play.MediaEnded += Play_MediaEnded;
-            Thread.Sleep(500);
+            // The player reports the open through this thread's dispatcher, so messages are pumped
+            // until the file has opened (or failed to) instead of blocking for a fixed time.
+            System.Windows.Threading.Dispatcher.PushFrame(Geoeffnet);
             PNL_Sound.Visible = true;
             TRACK_Vol.Value = (int)defaultPlaybackDevice.Volume;
             TRACK_Skip.Maximum = (int)Play.NaturalDuration.TimeSpan.TotalSeconds;
@@ -199,12 +205,12 @@ namespace WELDEVIA
         }
 
         /// <summary>
-        /// Steps to the next multiple of ten. Integer division drops the units first: 37 up gives
-        /// 3, then ceiling of 3.1 is 4, so 40; 40 up gives 50; 40 down gives floor of 3.9, so 30.
+        /// Steps to the next multiple of ten: 37 up gives ceiling of 3.8, so 40; 37 down gives
+        /// floor of 3.6, so 30; 40 up gives 50; 40 down gives floor of 3.9, so 30.
         /// </summary>
         private int RoundTo(int Zahl, bool UP)
         {
-            double _return = Zahl / 10;
+            double _return = Zahl / 10d;
             if (UP)
             {
                 _return = Math.Ceiling(_return + 0.1);

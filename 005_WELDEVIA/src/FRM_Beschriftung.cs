@@ -65,13 +65,14 @@ namespace WELDEVIA
     {
       Maincontroller.Daten.Protokoll.Hinzufuegen(sender, this.Name);
       // PositionOK is true after OK or a cancelled pick, and then the placed label is kept.
-      if (!PositionOK)
+      // Without a preview (TextHandle null) nothing is removed.
+      if (!PositionOK && TextHandle != null)
       {
-        // With arrow mode on for points or for lines, the preview is removed by undoing the last
-        // command. Otherwise only the plain text is deleted.
-        if (Maincontroller.Daten.Parameter.PunktBeschriftung.MitPfeil || Maincontroller.Daten.Parameter.LinieBeschriftung.MitPfeil)
+        // With arrow mode on for the selected point or line, the preview is removed by undoing
+        // the last command. Otherwise only the plain text is deleted.
+        if (Maincontroller.Daten.AusgewaehltesElement.IstEinPunkt ? Maincontroller.Daten.Parameter.PunktBeschriftung.MitPfeil : Maincontroller.Daten.Parameter.LinieBeschriftung.MitPfeil)
           Maincontroller.Daten.vdDocument.CommandAction.Undo("");
-        else if (TextHandle != null) aldenor.VDRAW.CL_aldenorVDRAW.DeleteEntity(Maincontroller.Daten.vdDocument, TextHandle);
+        else aldenor.VDRAW.CL_aldenorVDRAW.DeleteEntity(Maincontroller.Daten.vdDocument, TextHandle);
       }
       this.Visible = false;
       Button.Active = false;
@@ -193,9 +194,10 @@ namespace WELDEVIA
             }
           }
         }
-        // Hiding a visible form raises VisibleChanged, which clears weitereObjekte and so ends
-        // this loop after the current object.
-        this.Hide();
+        // A cancelled object pick (Esc) or the end of the assistant hides the form. Hiding a
+        // visible form raises VisibleChanged, which clears weitereObjekte and so ends this loop.
+        // After a label the loop asks for the next object.
+        if (status != StatusCode.Succeeded || !this.weitereObjekte) this.Hide();
       }
     }
 
@@ -316,7 +318,8 @@ namespace WELDEVIA
           global::WELDEVIA.Properties.Resources.LinieOhne;
       }
 
-      PositionOK = false;
+      // A cancelled arrow-tip pick (Esc or back) ends this label without a text position.
+      PositionOK = Maincontroller.Daten.Parameter.LinieBeschriftung.MitPfeil && status != StatusCode.Succeeded;
       while (!PositionOK)
       {
         status = aldenor.VDRAW.CL_aldenorVDRAW.GetPoint(Maincontroller.Daten.vdDocument,
@@ -348,6 +351,10 @@ namespace WELDEVIA
           }
           Maincontroller.Daten.vdDocument.Redraw(true);
         }
+        else
+        {
+          PositionOK = true;
+        }
       }
       // Recorded once the loop ends, whatever ended it. NDM_Linie is null if no text position was
       // picked.
@@ -363,9 +370,10 @@ namespace WELDEVIA
       // Start value for the search. A segment or vertex farther away than this is never chosen.
       double distanceOld = 9999999;
       int ende = Maincontroller.Daten.AusgewaehltesElement.Linie.Polyline.Count - 1;
-      // Segment x runs from vertex x to x+1. The last index pairs with vertex 0, so the closing
-      // segment is tested as well. Only segments for which FindClosestArea holds can win.
-      for (int x = 0; x <= ende; x++)
+      // Segment x runs from vertex x to x+1. On a closed line the last index pairs with vertex 0,
+      // so the closing segment is tested as well. Only segments for which FindClosestArea holds
+      // can win.
+      for (int x = 0; x < (Maincontroller.Daten.AusgewaehltesElement.Linie.Polyline.Closed ? ende + 1 : ende); x++)
       {
         var distance = Util.CalculateDistanceToLine(Maincontroller.Daten.AusgewaehltesElement.Linie.Polyline[x],
             Maincontroller.Daten.AusgewaehltesElement.Linie.Polyline[(x == ende) ? 0 : x + 1], EinfuegePunkt1);
@@ -383,7 +391,7 @@ namespace WELDEVIA
       {
         // es wurde noch nichts gefunden
         //zum nähesten Stützpunkt orten
-        for (int x = 0; x < ende; x++)
+        for (int x = 0; x <= ende; x++)
         {
           if (Maincontroller.Daten.AusgewaehltesElement.Linie.Polyline[x].Distance2D(aldenor.VDRAW.CL_aldenorVDRAW.New_Point3D(EinfuegePunkt1)) < distanceOld)
           { distanceOld = Maincontroller.Daten.AusgewaehltesElement.Linie.Polyline[x].Distance2D(aldenor.VDRAW.CL_aldenorVDRAW.New_Point3D(EinfuegePunkt1)); vorher = x; }
@@ -632,6 +640,9 @@ namespace WELDEVIA
       }
       else
       {
+        // The handles of the last run belong to a kept label, not to a preview of this run.
+        TextHandle = null;
+        TextHandle2 = null;
         PositionOK = false;
         weitereObjekte = true;
       }

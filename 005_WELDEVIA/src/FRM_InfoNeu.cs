@@ -63,9 +63,11 @@ namespace WELDEVIA
             set
             {
                 // Cancelling the running command action lets the pending pick in ObjektAuswahl
-                // return, so its loop can see auswaehlen is false and end.
+                // or Verschieben return, so its loop can see auswaehlen or verschieben is false
+                // and end.
                 Maincontroller.Daten.vdDocument.CommandAction.Cancel();
                 auswaehlen = false;
+                verschieben = false;
             }
         }
 
@@ -177,7 +179,7 @@ namespace WELDEVIA
             }
             PNL_Beschriftung.Visible = Height > 150;
             PNL_Daten.Visible = Height > 150;
-            BTN_Expand.Visible = Height > 150;
+            BTN_Expand.Visible = Height > 150 && Gross;
             LBL_Liste.Visible = Height > 150;
             LBL_Liste_Wert.Visible = Height > 150;
             LBL_Leer.Visible = Height == 150;
@@ -255,8 +257,8 @@ namespace WELDEVIA
                         PanelWechsel(true);
                         Original = TextObjekt;
                         TextAnzeigen();
-                        // Blocks in the move loop until OK, so the next pick starts only after
-                        // editing ends.
+                        // Blocks in the move loop until OK or closing, so the next pick starts
+                        // only after editing ends.
                         Verschieben();
                     }
                 }
@@ -352,8 +354,8 @@ namespace WELDEVIA
         public void Verschieben()
         {
             verschieben = true;
-            // Each successful pick moves the text; a cancelled pick just asks again. Only OK
-            // clears verschieben.
+            // Each successful pick moves the text; a cancelled pick just asks again. Only OK,
+            // closing or AuswahlEnde clear verschieben.
             while (verschieben)
             {
                 StatusCode statusCode = StatusCode.Cancel;
@@ -473,10 +475,11 @@ namespace WELDEVIA
 
         private void TXT_Hoehe_TextChanged(object sender, EventArgs e)
         {
-            // Partial or invalid input is ignored and the last valid height is kept.
+            // Partial or invalid input is ignored and the last valid height is kept. The field is
+            // set, not Hoehe, so the typed text (e.g. a trailing decimal separator) stays in the box.
             if (double.TryParse(TXT_Hoehe.Text, out double d))
             {
-                Hoehe = d;
+                m_Hoehe = d;
                 TextUpdate();
             }
         }
@@ -509,6 +512,9 @@ namespace WELDEVIA
         {
             Maincontroller.Daten.vdDocument.CommandAction.Cancel1();
             auswaehlen = false;
+            // Ends a pending text or leader move as well, which would otherwise keep asking for
+            // points on the hidden form.
+            verschieben = false;
             if (Button != null)
             {
                 if (ButtonAus)

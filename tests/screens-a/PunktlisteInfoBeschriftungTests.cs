@@ -257,8 +257,11 @@ namespace PALManager.Tests
         public void Beschriftung_PunktUndLinie_TextInInfoBearbeiten()
         {
             Starten();
-            // point: pick it, pick the text position, OK
-            Schritte(() => PlanKlick(150, 120), () => PlanKlick(158, 124), () => Klicken(m_Buttons.FensterBeschriftung, "BTN_OK"));
+            // point: pick it, pick the text position, OK; back while asking for the next object ends the assistant
+            Schritte(() => PlanKlick(150, 120), () => PlanKlick(158, 124), () => Klicken(m_Buttons.FensterBeschriftung, "BTN_OK"), () => Klicken(m_Buttons.FensterBeschriftung, "BTN_Zurueck"));
+            Klicken(m_Buttons, "BTN_Beschriftung");
+            // opened again and left with back at once: the kept label stays
+            Schritte(() => Klicken(m_Buttons.FensterBeschriftung, "BTN_Zurueck"));
             Klicken(m_Buttons, "BTN_Beschriftung");
             vdMText text = Texte().Single();
             Assert.Equal("Schacht", text.TextString);
@@ -269,7 +272,7 @@ namespace PALManager.Tests
             // line (with arrow by default): pick it, the arrow tip, the text position, OK
             if (Finden<CustomButton>(m_Buttons, "BTN_Beschriftung").Active)
                 Klicken(m_Buttons, "BTN_Beschriftung");
-            Schritte(() => PlanKlick(127.5, 102), () => PlanKlick(128, 103), () => PlanKlick(135, 95), () => Klicken(m_Buttons.FensterBeschriftung, "BTN_OK"));
+            Schritte(() => PlanKlick(127.5, 102), () => PlanKlick(128, 103), () => PlanKlick(135, 95), () => Klicken(m_Buttons.FensterBeschriftung, "BTN_OK"), () => Klicken(m_Buttons.FensterBeschriftung, "BTN_Zurueck"));
             Klicken(m_Buttons, "BTN_Beschriftung");
             Assert.Single(Maincontroller.Daten.vdDocument.Model.Entities.OfType<vdLeader>().Where(l => !l.Deleted));
             Assert.Equal(new[] { "Schacht", "Kante" }, m_Buttons.FensterBeschriftung.AttributesToSave.Select(e => e.Text));
@@ -304,9 +307,32 @@ namespace PALManager.Tests
             Klicken(attribute, "BTN_OK");
             Assert.Equal(new[] { "Description", "PointNo" }, Maincontroller.Daten.Parameter.PunktBeschriftung.AttributListe);
 
-            Schritte(() => PlanKlick(150, 120), () => PlanKlick(158, 124), () => Klicken(m_Buttons.FensterBeschriftung, "BTN_OK"));
+            Schritte(() => PlanKlick(150, 120), () => PlanKlick(158, 124), () => Klicken(m_Buttons.FensterBeschriftung, "BTN_OK"), () => Klicken(m_Buttons.FensterBeschriftung, "BTN_Zurueck"));
             Klicken(m_Buttons, "BTN_Beschriftung");
             Assert.Equal("Schacht" + Environment.NewLine + "1002", Texte().Single().TextString);
+        }
+
+        [Fact]
+        public void Beschriftung_WeitereObjekte_PfeilspitzeAufDerLinie_Zurueck()
+        {
+            Starten();
+            // one run: Kante with the tip near the straight connection of its ends, the closed Gebaeude with the tip
+            // beside its last vertex, then point 1001 and back before its text position
+            Schritte(() => PlanKlick(127.5, 102), () => PlanKlick(142.5, 101), () => PlanKlick(150, 95), () => Klicken(m_Buttons.FensterBeschriftung, "BTN_OK"),
+                () => PlanKlick(175, 150), () => PlanKlick(158, 182), () => PlanKlick(150, 190), () => Klicken(m_Buttons.FensterBeschriftung, "BTN_OK"),
+                () => PlanKlick(100, 100), () => Klicken(m_Buttons.FensterBeschriftung, "BTN_Zurueck"));
+            Klicken(m_Buttons, "BTN_Beschriftung");
+            Assert.False(m_Buttons.FensterBeschriftung.Visible);
+            Assert.Equal(new[] { "Gebaeude", "Kante" }, Texte().Select(t => t.TextString).OrderBy(t => t));
+            Func<List<gPoint>> spitzen = () => Maincontroller.Daten.vdDocument.Model.Entities.OfType<vdLeader>().Where(l => !l.Deleted).Select(l => (gPoint)l.VertexList[0]).ToList();
+            // Kante's tip lies on its first segment; Gebaeude's tip comes from its last and first vertex
+            Assert.Equal(new[] { 139.655, 107.402, 160, 165 }, spitzen().SelectMany(p => new[] { Math.Round(p.x, 3), Math.Round(p.y, 3) }));
+
+            // Esc at the arrow tip ends that label: the next click picks no object, so OK finds no arrow to keep
+            Schritte(() => PlanKlick(127.5, 102), () => Maincontroller.Daten.vdDocument.CommandAction.Cancel(), () => PlanKlick(135, 95),
+                () => Klicken(m_Buttons.FensterBeschriftung, "BTN_OK"), () => Klicken(m_Buttons.FensterBeschriftung, "BTN_Zurueck"));
+            Klicken(m_Buttons, "BTN_Beschriftung");
+            Assert.Equal(2, spitzen().Count);
         }
 
         [Fact]
@@ -332,6 +358,31 @@ namespace PALManager.Tests
             Assert.Empty(m_Buttons.FensterBeschriftung.AttributesToSave);
             // the info loop went on after the edit: the next pick found the point
             Assert.Equal("1001", danach);
+        }
+
+        [Fact]
+        public void Info_ErweiternNurWennBreit_HoeheTippen_SchliessenBeimVerschieben()
+        {
+            Starten();
+            aldenor.VDRAW.CL_aldenorVDRAW.CreateMText(Maincontroller.Daten.vdDocument, new Point3D(60, 140, 0), "Plantext",
+                aldenor.VDRAW.aldenorVDraw_MTEXT_POS.aldenorVDR_MTEXT_TOPLEFT, 1, 0, "", "Plan", 6);
+            bool? erweitern = null, breit = null;
+            string sep = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+            Schritte(() => PlanKlick(100, 100),
+                () => { erweitern = Finden<Control>(m_Buttons.FensterInfo, "BTN_Expand").Visible; breit = m_Buttons.FensterInfo.Gross; },
+                () => PlanKlick(60.2, 139.8),
+                // the height typed character by character
+                () => { TextBox hoehe = Finden<TextBox>(m_Buttons.FensterInfo, "TXT_Hoehe"); hoehe.Text = "2"; hoehe.Text += sep; hoehe.Text += "5"; },
+                // closed while the text waits to be moved
+                () => m_Buttons.FensterInfo.Close());
+            Klicken(m_Buttons, "BTN_Info");
+
+            // 1001's data fit the narrow view: no expand button
+            Assert.False(breit);
+            Assert.False(erweitern);
+            Assert.Equal(2.5, Texte().Single().Height, 3);
+            Assert.False(m_Buttons.FensterInfo.Visible);
+            Assert.False(Finden<CustomButton>(m_Buttons, "BTN_Info").Active);
         }
 
         [Fact]
