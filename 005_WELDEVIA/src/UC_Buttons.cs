@@ -444,7 +444,7 @@ namespace WELDEVIA
             {
                 FensterBeschriftung.Show(FindForm());
                 FensterBeschriftung.Anfang = true;
-                // nach einer Beschriftung versteckt sich das Fenster, der Button geht mit aus
+                // endet der Assistent (Esc oder Zurück), versteckt sich das Fenster, der Button geht mit aus
                 if (!FensterBeschriftung.Visible)
                 {
                     BTN_Beschriftung.Active = false;
