@@ -119,14 +119,16 @@ namespace WELDEVIA
                 if (Mischen)
                 {
                     // The search includes the current point itself, because its distance is 0, so
-                    // a group needs a Count above 1. Relies on temp[0] being the current point,
-                    // which holds because an earlier match would already have marked it.
+                    // a group needs a Count above 1.
                     temp = tempList.FindAll(o => myEqualsPoint(kvp.Value, o, Daten.Parameter.Mischen_Abstand_cm / 100d));
                 }
                 else
                 {
                     temp = tempList.FindAll(o => myEqualsPointAttr(kvp.Value, o, Daten.Parameter.Bereinigen_Abstand_cm / 100d));
                 }
+                // Points already marked under an earlier key are left out, so temp[0] is the
+                // current point itself; any other match before it would have marked it already.
+                temp.RemoveAll(o => ToDeleteKeysList.Contains(PointList.ElementAt(tempList.IndexOf(o)).Key));
 
                 if (temp.Count > 1)
                 {
@@ -161,6 +163,8 @@ namespace WELDEVIA
             {
                 if (ToDeleteKeysList.Contains(kvp.Key)) continue;
                 List<CL_obmenoLine> temp = tempList.FindAll(o => myEqualsLineAttr(kvp.Value, o, Daten.Parameter.Bereinigen_Abstand_cm / 100d));
+                // Lines already marked under an earlier key are left out, so temp[0] is the current line.
+                temp.RemoveAll(o => ToDeleteKeysList.Contains(PolylineList.ElementAt(tempList.IndexOf(o)).Key));
 
                 if (temp.Count > 1)
                 {

@@ -9,7 +9,7 @@ namespace WELDEVIA
 {
     /// <summary>
     /// Collects button presses and free-text notes in memory until Speichern writes them out.
-    /// Entries are only ever added, and Speichern does not clear the list.
+    /// Speichern clears the list, so each entry is written once.
     /// </summary>
     internal class Protocol
     {
@@ -87,8 +87,8 @@ namespace WELDEVIA
         /// <returns></returns>
         public String Speichern()
         {
-            // Stays empty when nothing was recorded, so an empty return value means no file was
-            // written.
+            // Stays empty when nothing was recorded since the last save, so an empty return value
+            // means no file was written.
             String Dateiname = String.Empty;
 
             if (ProtokollListe.Count > 0)
@@ -105,6 +105,7 @@ namespace WELDEVIA
                     Directory.CreateDirectory(Path.GetDirectoryName(Dateiname));
                     File.AppendAllText(Dateiname, Eintrag.ToString() + "\r\n");
                 }
+                ProtokollListe.Clear();
             }
             return Dateiname;
         }

@@ -107,16 +107,19 @@ namespace WELDEVIA {
 		}
 
 		public void ParameterSchreiben() {
+			// The numbers are read first: int.Parse throws on empty or non-numeric text before any
+			// parameter is changed, and the calling form shows the error and stays open.
+			int Abstand_cm = int.Parse(TXT_Bereinigen_Abstand_cm.Text);
+			int Abstand_min = int.Parse(TXT_Bereinigen_Abstand_min.Text);
+			int Mischen_cm = int.Parse(TXT_Mischen_Abstand_cm.Text);
 			Maincontroller.Daten.Parameter.Bereinigen_Automatisch = CHK_Bereinigen_automatisch.Checked;
 			Maincontroller.Daten.Parameter.Bereinigen_Bestaetigen = CHK_Bereinigen_bestaetigen.Checked;
-			// int.Parse throws on empty or non-numeric text. The fields after it, the drawing
-			// refresh and the file save are then skipped.
-			Maincontroller.Daten.Parameter.Bereinigen_Abstand_cm = int.Parse(TXT_Bereinigen_Abstand_cm.Text);
-			Maincontroller.Daten.Parameter.Bereinigen_Abstand_min = int.Parse(TXT_Bereinigen_Abstand_min.Text);
+			Maincontroller.Daten.Parameter.Bereinigen_Abstand_cm = Abstand_cm;
+			Maincontroller.Daten.Parameter.Bereinigen_Abstand_min = Abstand_min;
 			Maincontroller.Daten.Parameter.Bereinigen_min_benutzen = CHK_MinBenutzen.Checked;
 			Maincontroller.Daten.Parameter.Bereinigen_Null_Loeschen = CHK_Bereinigen_Null_Loeschen.Checked;
 			Maincontroller.Daten.Parameter.NullLinien_Loeschen = CHK_NullLinien.Checked;
-			Maincontroller.Daten.Parameter.Mischen_Abstand_cm = int.Parse(TXT_Mischen_Abstand_cm.Text);
+			Maincontroller.Daten.Parameter.Mischen_Abstand_cm = Mischen_cm;
 
 			Maincontroller.Daten.Parameter.ToolTipsPAL = CHK_ToolTips.Checked;
 			Maincontroller.Daten.Parameter.StartHinweis = CHK_StartHinweis.Checked;

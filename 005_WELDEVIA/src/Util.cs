@@ -38,13 +38,13 @@ namespace WELDEVIA
         /// <returns></returns>
         public static double CalculateDistanceToLine(Point3D first, Point3D second, gPoint pastePoint)
         {
-            // Line written as A·x + y + C = 0 from the slope of first→second, so d = |A·x + y + C|
-            // / √(A² + 1). Only X and Y are used, giving a horizontal distance. Equal X values
-            // divide by zero and yield infinity or NaN. Example: first (0,0), second (2,2): A =
-            // -1, C = 0; point (2,0) gives 2/√2 ≈ 1.414.
-            double A = -1 * (second.Y - first.Y) / (second.X - first.X);
-            int B = 1;
-            double C = (first.X * (second.Y - first.Y) / (second.X - first.X)) - first.Y;
+            // Line written as A·x + B·y + C = 0 through first and second, so d = |A·x + B·y + C|
+            // / √(A² + B²). Only X and Y are used, giving a horizontal distance; a vertical line
+            // (equal X values) works as well. Example: first (0,0), second (2,2): A = -2, B = 2,
+            // C = 0; point (2,0) gives 4/√8 ≈ 1.414.
+            double A = -1 * (second.Y - first.Y);
+            double B = second.X - first.X;
+            double C = (first.X * (second.Y - first.Y)) - first.Y * (second.X - first.X);
 
             double d = Math.Abs(A * pastePoint.x + B * pastePoint.y + C) / Math.Sqrt(Math.Pow(A, 2) + Math.Pow(B, 2));
             return d;
@@ -63,11 +63,11 @@ namespace WELDEVIA
             double aktuelleMaxX = Math.Max(after.X, actual.X);
             double aktuelleMinY = Math.Min(after.Y, actual.Y);
             double aktuelleMaxY = Math.Max(after.Y, actual.Y);
-            // Comparisons are strict, so a point on the rectangle's edge counts as outside. An
-            // axis-parallel segment (equal X or equal Y) never returns true.
-            if (aktuelleMinX < pastePoint.x && pastePoint.x < aktuelleMaxX)
+            // The edge belongs to the rectangle, so a point on an axis-parallel segment (equal X
+            // or equal Y) counts as inside.
+            if (aktuelleMinX <= pastePoint.x && pastePoint.x <= aktuelleMaxX)
             {
-                if (aktuelleMinY < pastePoint.y && pastePoint.y < aktuelleMaxY)
+                if (aktuelleMinY <= pastePoint.y && pastePoint.y <= aktuelleMaxY)
                 {
                     return true;
                 }
@@ -86,7 +86,7 @@ namespace WELDEVIA
 
         /// <summary>
         /// Tests the box of before–closest first, so a point inside both boxes yields Vorher. Edge
-        /// points count as outside, and anything in neither box yields Mitte.
+        /// points count as inside, and anything in neither box yields Mitte.
         /// </summary>
         public static PointArt FindEndpoint(Point3D before, Point3D closest, Point3D after, gPoint pastePoint)
         {
@@ -95,9 +95,9 @@ namespace WELDEVIA
             double vorherMinY = Math.Min(before.Y, closest.Y);
             double vorherMaxY = Math.Max(before.Y, closest.Y);
 
-            if (vorherMinX < pastePoint.x && pastePoint.x < vorherMaxX)
+            if (vorherMinX <= pastePoint.x && pastePoint.x <= vorherMaxX)
             {
-                if (vorherMinY < pastePoint.y && pastePoint.y < vorherMaxY)
+                if (vorherMinY <= pastePoint.y && pastePoint.y <= vorherMaxY)
                 {
                     return PointArt.Vorher;
                 }
@@ -108,9 +108,9 @@ namespace WELDEVIA
             double nachherMinY = Math.Min(after.Y, closest.Y);
             double nachherMaxY = Math.Max(after.Y, closest.Y);
 
-            if (nachherMinX < pastePoint.x && pastePoint.x < nachherMaxX)
+            if (nachherMinX <= pastePoint.x && pastePoint.x <= nachherMaxX)
             {
-                if (nachherMinY < pastePoint.y && pastePoint.y < nachherMaxY)
+                if (nachherMinY <= pastePoint.y && pastePoint.y <= nachherMaxY)
                 {
                     return PointArt.Nachher;
                 }
@@ -132,17 +132,17 @@ namespace WELDEVIA
             int closestIndex = -1;
             gPoint closestGPunkt = new gPoint();
             gPoint secondClosestGPunkt = new gPoint();
-            // Two passes: the first finds the nearest polyline vertex, the second the nearest
-            // vertex other than that one. The two need not be neighbours on the line.
+            // Two passes: the first finds the nearest polyline vertex, the second the nearer of
+            // its neighbours on the line (across the closing segment of a closed line).
             for (int o = 0; o < 2; o++)
             {
                 // Start value for the minimum search; vertices farther than this are never chosen.
                 double distance = 999999999;
                 for (int i = 0; i < Linie.Polyline.Count; i++)
                 {
-                    // Skipping the first pass's index keeps the second pass from choosing the same
-                    // vertex again.
-                    if (i == closestIndex)
+                    // The second pass only looks at the neighbours of the first pass's vertex, so
+                    // the foot falls on a segment of the line.
+                    if (o == 1 && Math.Abs(i - closestIndex) != 1 && !(Linie.Polyline.Closed && Math.Abs(i - closestIndex) == Linie.Polyline.Count - 1))
                         continue;
 
                     // Abstand mit VDC
@@ -176,22 +176,22 @@ namespace WELDEVIA
         private static void Linien_pruefen(string Listenname, ref PAL neuePAL)
         {
             // Schleife durch das aktuelle pal
-            for (int Index_Akt = 0; Index_Akt < neuePAL.PointsAndLines.Lines.LineEntries.Count - 2; Index_Akt++)
+            for (int Index_Akt = 0; Index_Akt < neuePAL.PointsAndLines.Lines.LineEntries.Count - 1; Index_Akt++)
             {
-                CL_obmenoLine LinieAkt = neuePAL.PointsAndLines.Lines.LineEntries[Index_Akt];
+                CL_obmenoLine LinieAkt = neuePAL.PointsAndLines.Lines.LineEntries.Values.ElementAt(Index_Akt);
 
-                // Schleife geht durch's pal, solange 2 folgeschritte noch möglich sind
-                for (int Index_Post = Index_Akt + 1; Index_Post < neuePAL.PointsAndLines.Lines.LineEntries.Count - 1; Index_Post++)
+                // Schleife geht durch's pal, bis zur letzten Linie
+                for (int Index_Post = Index_Akt + 1; Index_Post < neuePAL.PointsAndLines.Lines.LineEntries.Count; Index_Post++)
                 {
-                    CL_obmenoLine LinieExist = neuePAL.PointsAndLines.Lines.LineEntries[Index_Post];
+                    CL_obmenoLine LinieExist = neuePAL.PointsAndLines.Lines.LineEntries.Values.ElementAt(Index_Post);
 
                     #region Criteria für den Duplikat-Löschvorgang prüfen
 
                     // Punkte Code, Description und Layername
-                    if (LinieAkt.Attributes.Code.Equals(LinieExist.Attributes.Code)
+                    if (!(LinieAkt.Attributes.Code.Equals(LinieExist.Attributes.Code)
                         && LinieAkt.Attributes.Description.Equals(LinieExist.Attributes.Description)
-                        && LinieAkt.Attributes.Layername.Equals(LinieExist.Attributes.Layername))
-                        // In die nächste Runde der Schleife springen
+                        && LinieAkt.Attributes.Layername.Equals(LinieExist.Attributes.Layername)))
+                        // Bei abweichenden Attributen in die nächste Runde der Schleife springen
                         continue;
 
                     // Andere Attribute wie ID's und Imports sind hier irrelevant
@@ -208,13 +208,13 @@ namespace WELDEVIA
                     for (int i = 0; i < LinieAkt.Polyline.Count; i++)
                     {
                         // Abstand der Punkte untereinander. aktueller Punkt i und nächster punkt i (gleiche richtung)
-                        if (LinieAkt.Polyline[i].Distance3D(LinieExist.Polyline[i]) <= Maincontroller.Daten.Parameter.Bereinigen_Abstand_cm / 100)
+                        if (LinieAkt.Polyline[i].Distance3D(LinieExist.Polyline[i]) <= Maincontroller.Daten.Parameter.Bereinigen_Abstand_cm / 100d)
                         {
                             countAkt++;
                         }
 
                         // Abstand der Punkte untereinander. aktueller Punkt i und nächster punkt umgekehrt (entgegengesetzte richtung)
-                        if (LinieAkt.Polyline[i].Distance3D(LinieExist.Polyline[LinieExist.Polyline.Count - 1 - i]) <= Maincontroller.Daten.Parameter.Bereinigen_Abstand_cm / 100)
+                        if (LinieAkt.Polyline[i].Distance3D(LinieExist.Polyline[LinieExist.Polyline.Count - 1 - i]) <= Maincontroller.Daten.Parameter.Bereinigen_Abstand_cm / 100d)
                         {
                             countPost++;
                         }
@@ -234,12 +234,10 @@ namespace WELDEVIA
         private static void DGM_pruefen(ref PAL neuePAL)
         {
             List<string> palNamen = new List<string>(Maincontroller.Daten.PAL_Liste.Keys);
-            // The outer index runs over PAL names, but the inner bound uses this PAL's line count,
-            // so both indices must stay below palNamen.Count for the dictionary lookups to
-            // succeed.
-            for (int Index_Akt = 0; Index_Akt < palNamen.Count - 2; Index_Akt++)
+            // Both indices run over the PAL names, so every pair of PALs is compared once.
+            for (int Index_Akt = 0; Index_Akt < palNamen.Count - 1; Index_Akt++)
             {
-                for (int Index_Post = Index_Akt + 1; Index_Post < neuePAL.PointsAndLines.Lines.LineEntries.Count - 1; Index_Post++)
+                for (int Index_Post = Index_Akt + 1; Index_Post < palNamen.Count; Index_Post++)
                 {
                     PAL aktPAL = Maincontroller.Daten.PAL_Liste[palNamen[Index_Akt]];
                     PAL postPAL = Maincontroller.Daten.PAL_Liste[palNamen[Index_Post]];
@@ -248,9 +246,8 @@ namespace WELDEVIA
                     {
                         foreach (KeyValuePair<Int32, CL_obmenoDgm> postDGM in postPAL.PointsAndLines.DGMs.DgmEntries)
                         {
-                            // Unlike Linien_pruefen, the threshold is used here in centimetres
-                            // without /100.
-                            if (aktDGM.Value.obmenoPoint.Distance3D(postDGM.Value.obmenoPoint) > Maincontroller.Daten.Parameter.Bereinigen_Abstand_cm)
+                            // The threshold is given in centimetres, the coordinates in metres.
+                            if (aktDGM.Value.obmenoPoint.Distance3D(postDGM.Value.obmenoPoint) > Maincontroller.Daten.Parameter.Bereinigen_Abstand_cm / 100d)
                                 continue;
 
                             // Anzahl der Punkte in den DGMs vergleichen
@@ -321,8 +318,8 @@ namespace WELDEVIA
                     var vgl = vglPunkt.Attributes.GetType().GetProperty(AnzeigeAttr).GetValue(vglPunkt.Attributes);
                     var aktuell = einPunkt.Attributes.GetType().GetProperty(AnzeigeAttr).GetValue(einPunkt.Attributes);
 
-                    // Throws when the compared point's attribute value is null.
-                    if (vgl.Equals(aktuell))
+                    // Static Equals, so a null attribute value compares without throwing.
+                    if (Equals(vgl, aktuell))
                     {
                         result[AnzeigeAttr] = true;
                     }
@@ -390,12 +387,13 @@ namespace WELDEVIA
         /// </summary>
         public static void GRDZeileLoeschen(vdHandle welchesHandle)
         {
-            foreach (DataGridViewRow row in Maincontroller.Daten.GRD_Punktliste.Rows)
+            // A copy of the rows is enumerated, so RemoveAt does not change the collection under
+            // the foreach.
+            foreach (DataGridViewRow row in Maincontroller.Daten.GRD_Punktliste.Rows.Cast<DataGridViewRow>().ToList())
             {
                 if (row.Tag != null)
                 {
-                    // RemoveAt while enumerating Rows changes the collection under the foreach; a
-                    // matching Tag is compared with Equals against the handle.
+                    // A matching Tag is compared with Equals against the handle.
                     if (row.Tag.Equals(welchesHandle))
                         Maincontroller.Daten.GRD_Punktliste.Rows.RemoveAt(row.Index);
                 }

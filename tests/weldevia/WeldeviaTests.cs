@@ -2,9 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.IO;
 using System.Runtime.Serialization;
 using aldenor.GEO;
 using obmeno.PaL;
+using VectorDraw.Geometry;
 using WELDEVIA;
 using Xunit;
 
@@ -123,6 +125,80 @@ namespace PALManager.Tests
             var gruppen = new PALbereinigen(Liste(new CL_obmenoPoint[0], null, new[] { d1, d2, andererPunkt, andereZeit })).DGMReduce();
             Assert.Equal(new[] { d1 }, gruppen.Keys);
             Assert.Equal(new[] { d2 }, gruppen[d1]);
+        }
+
+        [Fact]
+        public void Kette_DritterBleibtWennErVomErstenWeiterEntferntIst()
+        {
+            // je 4 cm auseinander: der mittlere ist doppelt zum ersten, der dritte (8 cm vom ersten) bleibt
+            CL_obmenoPoint a = Punkt(0, 0, 0, T0), b = Punkt(0.04, 0, 0, T0), c = Punkt(0.08, 0, 0, T0);
+            CL_obmenoLine l1 = Linie("Zaun", 0, 0, 10, 0), l2 = Linie("Zaun", 0.04, 0, 10.04, 0), l3 = Linie("Zaun", 0.08, 0, 10.08, 0);
+            PALbereinigen bereinigen = new PALbereinigen(Liste(new[] { a, b, c }, new[] { l1, l2, l3 }));
+
+            var punkte = bereinigen.PointsReduce(false);
+            Assert.Equal(new[] { a }, punkte.Keys);
+            Assert.Equal(new[] { b }, punkte[a]);
+            var linien = bereinigen.LinesReduce();
+            Assert.Equal(new[] { l1 }, linien.Keys);
+            Assert.Equal(new[] { l2 }, linien[l1]);
+        }
+
+        [Fact]
+        public void Util_AbstandFlaecheUndLotAuchAnAchsparallelenLinien()
+        {
+            Assert.Equal(3, Util.CalculateDistanceToLine(new Point3D(0, 0, 0), new Point3D(0, 2, 0), new gPoint(3, 1, 0)), 9);
+            Assert.True(Util.FindClosestArea(new Point3D(0, 0, 0), new Point3D(10, 0, 0), new gPoint(5, 0, 0)));
+
+            // (0,0) und (0,1) liegen am nächsten, sind aber keine Nachbarn: das Lot fällt auf (0,0)-(10,0)
+            CL_obmenoLine u = Linie("Zaun", 0, 0, 10, 0, 10, 1, 0, 1);
+            gPoint fuss = Util.PunktAufLinie(u, new gPoint(1, 0.4, 0));
+            Assert.Equal(1, fuss.x, 9);
+            Assert.Equal(0, fuss.y, 9);
+        }
+
+        [Fact]
+        public void DGMPruefen_MehrLinienAlsListen()
+        {
+            foreach (string name in new[] { "A", "B", "C" })
+                Maincontroller.Daten.PAL_Liste.Add(name, new PAL(new CL_obmenoPointsAndLines { FullFileName = @"C:\obmeno-pilot-data\" + name + @"\PointsAndLines.xml" }));
+            CL_obmenoPointsAndLines neu = Liste(new CL_obmenoPoint[0], Enumerable.Range(0, 5).Select(i => Linie("Zaun", i, 0, i, 1)));
+            neu.FullFileName = @"C:\obmeno-pilot-data\D\PointsAndLines.xml";
+            object[] argumente = { new PAL(neu) };
+            typeof(Util).GetMethod("DGM_pruefen", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, argumente);
+        }
+
+        [Fact]
+        public void Einstellungen_FalschesFeldAendertKeinenParameter()
+        {
+            UC_Settings seite = new UC_Settings("DE", false);
+            seite.Controls.Find("TXT_Bereinigen_Abstand_cm", true)[0].Text = "3";
+            seite.Controls.Find("TXT_Mischen_Abstand_cm", true)[0].Text = "abc";
+            Assert.Throws<FormatException>(() => seite.ParameterSchreiben());
+            Assert.Equal(5, Maincontroller.Daten.Parameter.Bereinigen_Abstand_cm);
+            seite.Dispose();
+        }
+
+        [Fact]
+        public void Protokoll_ZweimalGespeichertSchreibtJedenEintragEinmal()
+        {
+            string vorher = Directory.GetCurrentDirectory();
+            string wurzel = Path.Combine(Path.GetTempPath(), "weldevia_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(wurzel);
+            Directory.SetCurrentDirectory(wurzel);
+            try
+            {
+                Protocol protokoll = new Protocol();
+                protokoll.Hinzufuegen("Erster");
+                protokoll.Speichern();
+                protokoll.Hinzufuegen("Zweiter");
+                string datei = protokoll.Speichern();
+                Assert.Equal(2, File.ReadAllLines(datei).Length);
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(vorher);
+                System.Diagnostics.Process.Start("rm", "-rf " + wurzel).WaitForExit();
+            }
         }
 
         [Fact]
