@@ -1,9 +1,16 @@
+using aldenor.GEO;
+using obmeno.PaL;
+using obmeno.PaL.Attributes;
+using obmeno.Util;
 using OBMENOMessageBoxen;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace WELDEVIA
@@ -106,11 +113,13 @@ namespace WELDEVIA
                 {
                     lastRev = Path.GetFileNameWithoutExtension(fdlg.FileName);
 
-                    FileStream myFileStream = new FileStream(Path.Combine(fdlg.FilePath, fdlg.FileName), FileMode.Open);
+                    FileStream myFileStream = null;
                     BinaryFormatter myBinaryFormat = new BinaryFormatter();
+                    myBinaryFormat.Binder = new RevisionBinder();
 
                     try
                     {
+                        myFileStream = new FileStream(Path.Combine(fdlg.FilePath, fdlg.FileName), FileMode.Open, FileAccess.Read);
                         Util.SplashStart(this);
 
                         Revision deserializedRevi = new Revision();
@@ -141,11 +150,12 @@ namespace WELDEVIA
                     {
                         SplashScreenClientLib.SplashScreenClient.Stop();
                         Util.MeldungAnzeigen(MsgTitle.BenutzerdefiniertOK, ButLayout.OK, ex.Message);
+                        return;
                     }
                     finally
                     {
 
-                        myFileStream.Close();
+                        myFileStream?.Close();
                     }
                     Util.MeldungAnzeigen(MsgTitle.BenutzerdefiniertOK, ButLayout.OK, "OK");
 
@@ -177,20 +187,28 @@ namespace WELDEVIA
                 myRevision.PAL_List = Maincontroller.Daten.PAL_Liste;
                 myRevision.Attributes = buttons.FensterBeschriftung.AttributesToSave;
 
-                FileStream myFileStream = new FileStream(Path.Combine(fdlg.FilePath, fdlg.FileName), FileMode.Create);
+                FileStream myFileStream = null;
                 BinaryFormatter myBinaryFormat = new BinaryFormatter();
 
                 try
                 {
+                    myFileStream = new FileStream(Path.Combine(fdlg.FilePath, fdlg.FileName), FileMode.Create);
                     myBinaryFormat.Serialize(myFileStream, myRevision);
                 }
                 catch (Exception ex)
                 {
+                    // ein halb geschriebener Stand ließe sich nicht mehr laden
+                    if (myFileStream != null)
+                    {
+                        myFileStream.Close();
+                        File.Delete(myFileStream.Name);
+                    }
                     Util.MeldungAnzeigen(MsgTitle.BenutzerdefiniertOK, ButLayout.OK, ex.Message);
+                    return;
                 }
                 finally
                 {
-                    myFileStream.Close();
+                    myFileStream?.Close();
                 }
 
                 Util.MeldungAnzeigen(MsgTitle.BenutzerdefiniertOK, ButLayout.OK,
@@ -247,5 +265,44 @@ namespace WELDEVIA
         internal MemoryStream VectorDrawStream;
         internal Dictionary<string, PAL> PAL_List;
         internal List<Element> Attributes;
+    }
+
+    /// <summary>
+    /// Lässt beim Laden eines Bearbeitungsstands nur die Typen zu, aus denen eine gespeicherte Revision besteht;
+    /// jeder andere Typ in der Datei bricht das Laden mit einer SerializationException ab
+    /// </summary>
+    internal sealed class RevisionBinder : SerializationBinder
+    {
+        private static readonly Type[] Erlaubt =
+        {
+            typeof(Revision), typeof(PAL), typeof(Element), typeof(SpeicherdatenEintrag), typeof(MemoryStream),
+            typeof(Dictionary<string, PAL>), typeof(KeyValuePair<string, PAL>), typeof(List<Element>), typeof(List<string>), typeof(List<int>),
+            EqualityComparer<string>.Default.GetType(), EqualityComparer<int>.Default.GetType(),
+            typeof(CL_obmenoPointsAndLines), typeof(CL_obmenoPointCollection), typeof(CL_obmenoLineCollection), typeof(CL_obmenoDgmCollection),
+            typeof(SerializableDictionary<int, CL_obmenoPoint>), typeof(SerializableDictionary<int, CL_obmenoLine>), typeof(SerializableDictionary<int, CL_obmenoDgm>),
+            typeof(KeyValuePair<int, CL_obmenoPoint>), typeof(KeyValuePair<int, CL_obmenoLine>), typeof(KeyValuePair<int, CL_obmenoDgm>),
+            typeof(CL_obmenoPoint), typeof(CL_obmenoLine), typeof(CL_obmenoDgm), typeof(CL_obmenoPolyline), typeof(List<Point3D>), typeof(Point3D),
+            typeof(CL_obmenoPointAttributes), typeof(CL_obmenoLineAttributes), typeof(CL_obmenoDgmAttributes), typeof(CL_obmenoWGS84)
+        };
+
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            foreach (Type Typ in Erlaubt)
+            {
+                if (OhneVersion(Typ.FullName) == OhneVersion(typeName) && Typ.Assembly.GetName().Name == new AssemblyName(assemblyName).Name)
+                {
+                    return Typ;
+                }
+            }
+            throw new SerializationException("Bearbeitungsstand enthält den nicht erlaubten Typ " + typeName);
+        }
+
+        /// <summary>
+        /// Typname ohne Version, Kultur und Schlüssel der Assemblies, damit Stände anderer Programmversionen lesbar bleiben
+        /// </summary>
+        private static string OhneVersion(string Typname)
+        {
+            return Regex.Replace(Typname, @", (Version|Culture|PublicKeyToken)=[^,\]]*", "");
+        }
     }
 }

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Windows.Forms;
 using aldenor.GEO;
@@ -347,7 +348,8 @@ namespace PALManager.Tests
             m_Datei = "Kaputt.obmeno-rev";
             Finden<Button>(m_Buttons.Revisionsstände, "btnLaden").PerformClick();
 
-            Assert.Equal(3, m_Meldungen.Count);
+            // Rückfrage und Fehler; kein "OK" danach
+            Assert.Equal(2, m_Meldungen.Count);
             bool Wartefenster() => Application.OpenForms.Cast<Form>().Any(f => f.GetType() == typeof(Form) && f.Visible && f.Size == new Size(122, 110));
             for (int i = 0; i < 100 && Wartefenster(); i++)
             {
@@ -355,6 +357,49 @@ namespace PALManager.Tests
                 Thread.Sleep(10);
             }
             Assert.False(Wartefenster());
+        }
+
+        [Fact]
+        public void Revision_VonAnderemProgrammZumLesenGeoeffnet_WirdGeladen()
+        {
+            ListeSchreiben("ListeA", 2, 0, 0);
+            Laden();
+            m_Datei = "Stand.obmeno-rev";
+            Finden<Button>(m_Buttons.Revisionsstände, "btnSpeichern").PerformClick();
+            m_Buttons.Reset();
+
+            // etwa ein Kopier- oder Virenprogramm liest die Datei gerade
+            using (new FileStream(Path.Combine(m_Ausgabe, "Stand.obmeno-rev"), FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                m_Datei = "Stand.obmeno-rev";
+                Finden<Button>(m_Buttons.Revisionsstände, "btnLaden").PerformClick();
+            }
+            Assert.Equal(new[] { "ListeA" }, Maincontroller.Daten.PAL_Liste.Keys);
+        }
+
+        [Fact]
+        public void Revision_DateiMitFremdemTyp_WirdAbgewiesen()
+        {
+            ListeSchreiben("ListeA", 2, 0, 0);
+            Laden();
+            using (FileStream datei = File.Create(Path.Combine(m_Ausgabe, "Fremd.obmeno-rev")))
+                new BinaryFormatter().Serialize(datei, new FremderTyp());
+            FremderTyp.Angelegt = false;
+
+            m_Datei = "Fremd.obmeno-rev";
+            Finden<Button>(m_Buttons.Revisionsstände, "btnLaden").PerformClick();
+            Assert.False(FremderTyp.Angelegt);
+            Assert.Contains(m_Meldungen, m => m.Contains(typeof(FremderTyp).FullName));
+        }
+
+        /// <summary>Ein Typ, der in keinem Bearbeitungsstand vorkommt; merkt sich, ob er beim Laden angelegt wurde</summary>
+        [Serializable]
+        public class FremderTyp
+        {
+            internal static bool Angelegt;
+
+            [System.Runtime.Serialization.OnDeserialized]
+            void Geladen(System.Runtime.Serialization.StreamingContext Kontext) => Angelegt = true;
         }
 
         public void Dispose()
