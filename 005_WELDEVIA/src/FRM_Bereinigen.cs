@@ -57,7 +57,9 @@ namespace WELDEVIA
                 Bereinigt += Linien_Bereinigen();
             }
 
-            if (Maincontroller.Daten.Gemischt.Points.PointEntries.Count > 0)
+            // Without points the step still runs when DGMs or lines were removed, so that they are saved
+            // and reported.
+            if (Maincontroller.Daten.Gemischt.Points.PointEntries.Count > 0 || Bereinigt > 0)
             {
                 // The dialog only appears when the setting asks for confirmation and there is
                 // something to confirm. Otherwise the points are deleted at once and the form
@@ -296,12 +298,13 @@ namespace WELDEVIA
             {
                 Maincontroller.Daten.Gemischt.Points.Remove(obmenoPoint, Maincontroller.Daten.vdDocument);
             }
-            // Saving and redrawing happen only when something was removed. Otherwise the "nothing
-            // to clean" text set at field initialisation is shown.
-            if (ListeLoeschen.Count > 0)
+            // Saving and redrawing happen only when something was removed, the DGMs and lines of the
+            // constructor included. Otherwise the "nothing to clean" text set at field initialisation
+            // is shown.
+            if (ListeLoeschen.Count + Bereinigt > 0)
             {
                 Maincontroller.Daten.Gemischt.Save();
-                MeldungsText = ListeLoeschen.Count.ToString() + " " + Maincontroller.Daten.Uebersetzung.UebersetzeText("FRM_Bereinigen_ElementeBereinigt");
+                MeldungsText = (ListeLoeschen.Count + Bereinigt).ToString() + " " + Maincontroller.Daten.Uebersetzung.UebersetzeText("FRM_Bereinigen_ElementeBereinigt");
                 Maincontroller.Daten.vdDocument.Redraw(true);
             }
             Util.MeldungAnzeigen(default(OBMENOMessageBoxen.MsgTitle), default(OBMENOMessageBoxen.ButLayout), MeldungsText);
@@ -323,8 +326,12 @@ namespace WELDEVIA
         private void BTN_Cancel_Click(object sender, EventArgs e)
         {
             Maincontroller.Daten.Protokoll.Hinzufuegen(sender, Name);
-            // DGMs and lines were already removed in the constructor, so cancelling only skips the
-            // point deletion.
+            // DGMs and lines were already removed in the constructor, so they are saved and cancelling
+            // only skips the point deletion.
+            if (Bereinigt > 0)
+            {
+                Maincontroller.Daten.Gemischt.Save();
+            }
             DialogResult = DialogResult.Cancel;
             Close();
         }

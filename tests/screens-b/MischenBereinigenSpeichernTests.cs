@@ -142,10 +142,10 @@ namespace PALManager.Tests
                 ablauf.Fertig();
             }
 
-            // A1 trägt den Code von B1, B1 und B3 sind weg, der Nullpunkt ohne Rückfrage bereinigt
+            // A1 trägt den Code von B1, B1 und B3 sind weg, der Nullpunkt und die doppelte Linie ohne Rückfrage bereinigt
             Assert.True(Maincontroller.Daten.IstGemischt);
             Assert.Equal(new[] { "A1:BX", "A2:SC", "B2:HY" }, Codes());
-            Assert.Equal("1 FRM_Bereinigen_ElementeBereinigt", meldungen.Last());
+            Assert.Equal("2 FRM_Bereinigen_ElementeBereinigt", meldungen.Last());
             Assert.Equal(1, Maincontroller.Daten.Gemischt.Lines.LineEntries.Count);
         }
 
@@ -174,7 +174,8 @@ namespace PALManager.Tests
                 ablauf.Fertig();
             }
             Assert.Equal(new[] { "A1:BA", "A2:SC", "B1:BX", "B2:HY" }, Codes());
-            Assert.Equal(new[] { "2 FRM_Bereinigen_ElementeBereinigt" }, meldungen);
+            // Nullpunkt, B3 neben A2 und die doppelte Linie
+            Assert.Equal(new[] { "3 FRM_Bereinigen_ElementeBereinigt" }, meldungen);
             // gespeichert wird die Arbeitskopie, die geladene Liste bleibt
             Assert.Equal(vorher, File.ReadAllText(datei));
         }
@@ -220,6 +221,27 @@ namespace PALManager.Tests
             Maincontroller.Daten.Parameter.Bereinigen_Null_Loeschen = true;
             new PALbereinigen(Maincontroller.Daten.Gemischt).PointsReduce(false, ref nullpunkte);
             Assert.Equal("A3", nullpunkte.Single().Attributes.PointNo);
+        }
+
+        [Fact]
+        public void Bereinigen_NurDoppelteLinie_SpeichertUndMeldetSie()
+        {
+            CL_obmenoPointsAndLines c = new CL_obmenoPointsAndLines();
+            c.Points.PointEntries.Add(1, Punkt(300, 300, "C1", "HY", 0, ""));
+            c.Lines.LineEntries.Add(1, Linie());
+            c.Lines.LineEntries.Add(2, Linie());
+            ListeSchreiben(c, "ListeC", "");
+            UC_Buttons buttons = Laden(true, "ListeC");
+            List<string> meldungen = new List<string>();
+            using (Ablauf ablauf = new Ablauf())
+            {
+                ablauf.Dann("FRM_BereinigenHinweis", f => Klicken(f, "BTN_OK"))
+                      .Dann("ObmenoMessageBox", Meldung(meldungen, DialogResult.OK));
+                Klicken(buttons, "BTN_Bereinigen");
+                ablauf.Fertig();
+            }
+            Assert.Equal(new[] { "1 FRM_Bereinigen_ElementeBereinigt" }, meldungen);
+            Assert.Single(CL_obmenoPointsAndLines.Load(Maincontroller.Daten.Gemischt.FullFileName).Lines.LineEntries);
         }
 
         /// <summary>
