@@ -438,7 +438,7 @@ namespace WELDEVIA
             // 
             // DTP_Kleiner
             // 
-            DTP_Kleiner.CustomFormat = "dd:MM:yyyy hh:mm";
+            DTP_Kleiner.CustomFormat = "dd:MM:yyyy HH:mm";
             DTP_Kleiner.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             DTP_Kleiner.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             DTP_Kleiner.Location = new System.Drawing.Point(67, 150);
@@ -448,7 +448,7 @@ namespace WELDEVIA
             // 
             // DTP_Gleich
             // 
-            DTP_Gleich.CustomFormat = "dd:MM:yyyy hh:mm";
+            DTP_Gleich.CustomFormat = "dd:MM:yyyy HH:mm";
             DTP_Gleich.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             DTP_Gleich.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             DTP_Gleich.Location = new System.Drawing.Point(67, 100);
@@ -459,7 +459,7 @@ namespace WELDEVIA
             // DTP_Groesser
             // 
             DTP_Groesser.CalendarFont = new System.Drawing.Font("Microsoft Sans Serif", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            DTP_Groesser.CustomFormat = "dd:MM:yyyy hh:mm";
+            DTP_Groesser.CustomFormat = "dd:MM:yyyy HH:mm";
             DTP_Groesser.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             DTP_Groesser.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             DTP_Groesser.Location = new System.Drawing.Point(67, 50);

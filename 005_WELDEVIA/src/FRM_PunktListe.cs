@@ -112,9 +112,13 @@ namespace WELDEVIA
                 ListenTag tag = (ListenTag)row.Tag;
                 if (tag.PALName == Liste)
                 {
+                    Maincontroller.Daten.HandleRow.Remove(tag.Handle);
                     Maincontroller.Daten.GRD_Punktliste.Rows.Remove(row);
                 }
             }
+            // The list's name leaves alleListen too, so neither a language rebuild nor adding the list
+            // again brings back or trips over the deleted rows. The tags hold the list's file name.
+            alleListen.RemoveAll(ListenName => !Maincontroller.Daten.PAL_Liste.ContainsKey(ListenName) || Maincontroller.Daten.PAL_Liste[ListenName].PointsAndLines.FullFileName == Liste);
         }
         #endregion
 
@@ -178,10 +182,12 @@ namespace WELDEVIA
         /// </summary>
         private void BTN_Filter_Click(object sender, EventArgs e)
         {
-            DataTable dt = (DataTable)Maincontroller.Daten.GRD_Punktliste.DataSource;
-
-            DataView dv = dt.DefaultView;
-            dv.RowFilter = "Objekt like 'Punkt'";
+            // The rows are added one by one, without a data source, so each row is shown only when
+            // its object column holds the point text.
+            foreach (DataGridViewRow r in Maincontroller.Daten.GRD_Punktliste.Rows)
+            {
+                r.Visible = Maincontroller.Daten.Uebersetzung.UebersetzeText("ATTR_Punkt").Equals(r.Cells["Objekt"].Value);
+            }
         }
 
         #region Punktliste

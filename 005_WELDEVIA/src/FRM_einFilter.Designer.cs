@@ -208,7 +208,7 @@ namespace WELDEVIA
             // dateTimePicker2
             // 
             this.dateTimePicker2.CalendarFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dateTimePicker2.CustomFormat = "dd:MM:yyyy hh:mm";
+            this.dateTimePicker2.CustomFormat = "dd:MM:yyyy HH:mm";
             this.dateTimePicker2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dateTimePicker2.Format = System.Windows.Forms.DateTimePickerFormat.Time;
             this.dateTimePicker2.Location = new System.Drawing.Point(154, 44);
@@ -221,7 +221,7 @@ namespace WELDEVIA
             // dateTimePicker1
             // 
             this.dateTimePicker1.CalendarFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dateTimePicker1.CustomFormat = "dd:MM:yyyy hh:mm";
+            this.dateTimePicker1.CustomFormat = "dd:MM:yyyy HH:mm";
             this.dateTimePicker1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Time;
             this.dateTimePicker1.Location = new System.Drawing.Point(47, 44);
@@ -280,7 +280,7 @@ namespace WELDEVIA
             // 
             // DTP_Kleiner
             // 
-            this.DTP_Kleiner.CustomFormat = "dd:MM:yyyy hh:mm";
+            this.DTP_Kleiner.CustomFormat = "dd:MM:yyyy HH:mm";
             this.DTP_Kleiner.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.DTP_Kleiner.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.DTP_Kleiner.Location = new System.Drawing.Point(47, 100);
@@ -291,7 +291,7 @@ namespace WELDEVIA
             // DTP_Groesser
             // 
             this.DTP_Groesser.CalendarFont = new System.Drawing.Font("Microsoft Sans Serif", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.DTP_Groesser.CustomFormat = "dd:MM:yyyy hh:mm";
+            this.DTP_Groesser.CustomFormat = "dd:MM:yyyy HH:mm";
             this.DTP_Groesser.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.DTP_Groesser.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.DTP_Groesser.Location = new System.Drawing.Point(47, 0);

@@ -164,6 +164,7 @@ namespace WELDEVIA
                     width = newWidth;
                 }
             }
+            g.Dispose();
             // The width only grows from the current DropDownWidth and never shrinks.
             senderComboBox.DropDownWidth = width;
         }

@@ -227,6 +227,27 @@ namespace PALManager.Tests
         }
 
         [Fact]
+        public void Punktliste_FilterKnopf_ZeigtNurPunkte()
+        {
+            Starten();
+            Klicken(m_Buttons, "BTN_Punktliste");
+            Bild(m_Buttons.FensterPunktListe, "BTN_Filter");
+            Assert.Equal(new[] { "1001", "1002", "2001", "2002" }, Sichtbar("PointNo").OrderBy(p => p));
+        }
+
+        [Fact]
+        public void Punktliste_GeloeschteListe_KommtNichtWiederUndLaesstSichNeuHinzufuegen()
+        {
+            Starten();
+            PAL a = Maincontroller.Daten.PAL_Liste["Baustelle_A"];
+            FRM_PunktListe.Loeschen(a.PointsAndLines.FullFileName);
+            Assert.Equal(2, Grid.Rows.Count);
+            m_Buttons.FensterPunktListe.ListeHinzufuegen("Baustelle_A", a, false);
+            m_Buttons.FensterPunktListe.Uebersetzen = true;
+            Assert.Equal(6, Grid.Rows.Count);
+        }
+
+        [Fact]
         public void Info_PunktUndLinie()
         {
             Starten();
