@@ -165,14 +165,7 @@ namespace PALManager.Tests
             UC_Buttons buttons = Laden(false, "ListeA", "ListeB");
             string datei = Path.Combine(m_Wurzel, "ListeA", "PointsAndLines.xml"), vorher = File.ReadAllText(datei);
             Maincontroller.Daten.Parameter.Bereinigen_Bestaetigen = false;
-            List<string> meldungen = new List<string>();
-            using (Ablauf ablauf = new Ablauf())
-            {
-                ablauf.Dann("FRM_BereinigenHinweis", f => Klicken(f, "BTN_OK"))
-                      .Dann("ObmenoMessageBox", Meldung(meldungen, DialogResult.OK));
-                Klicken(buttons, "BTN_Bereinigen");
-                ablauf.Fertig();
-            }
+            List<string> meldungen = Bereinigen(buttons);
             Assert.Equal(new[] { "A1:BA", "A2:SC", "B1:BX", "B2:HY" }, Codes());
             // Nullpunkt, B3 neben A2 und die doppelte Linie
             Assert.Equal(new[] { "3 FRM_Bereinigen_ElementeBereinigt" }, meldungen);
@@ -232,6 +225,15 @@ namespace PALManager.Tests
             c.Lines.LineEntries.Add(2, Linie());
             ListeSchreiben(c, "ListeC", "");
             UC_Buttons buttons = Laden(true, "ListeC");
+            Assert.Equal(new[] { "1 FRM_Bereinigen_ElementeBereinigt" }, Bereinigen(buttons));
+            Assert.Single(CL_obmenoPointsAndLines.Load(Maincontroller.Daten.Gemischt.FullFileName).Lines.LineEntries);
+        }
+
+        /// <summary>
+        /// Bereinigt über BTN_Bereinigen ohne Seiten zum Bestätigen: Hinweis mit OK, gibt die Meldungen zurück
+        /// </summary>
+        List<string> Bereinigen(UC_Buttons buttons)
+        {
             List<string> meldungen = new List<string>();
             using (Ablauf ablauf = new Ablauf())
             {
@@ -240,8 +242,7 @@ namespace PALManager.Tests
                 Klicken(buttons, "BTN_Bereinigen");
                 ablauf.Fertig();
             }
-            Assert.Equal(new[] { "1 FRM_Bereinigen_ElementeBereinigt" }, meldungen);
-            Assert.Single(CL_obmenoPointsAndLines.Load(Maincontroller.Daten.Gemischt.FullFileName).Lines.LineEntries);
+            return meldungen;
         }
 
         /// <summary>

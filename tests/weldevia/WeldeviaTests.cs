@@ -197,7 +197,7 @@ namespace PALManager.Tests
             finally
             {
                 Directory.SetCurrentDirectory(vorher);
-                System.Diagnostics.Process.Start("rm", "-rf " + wurzel).WaitForExit();
+                Directory.Delete(wurzel, true);
             }
         }
 
