@@ -396,6 +396,13 @@ namespace WELDEVIA
                     }
                 }
             }
+            catch
+            {
+                // A failed row leaves no partial file behind.
+                Datei.Close();
+                File.Delete(objExplorer.FileName);
+                throw;
+            }
             finally
             {
                 // Closes the file and stops the splash also when writing a row throws.

@@ -12,6 +12,7 @@ namespace WELDEVIA
         /// <summary />
         public FRM_doppeltePAL()
         {
+            grfx = Graphics.FromImage(m_Messbild);
             InitializeComponent();
             SpracheUmstellen();
             // Runs after the designer setup and translation, so its sizes and fonts replace the
@@ -42,7 +43,10 @@ namespace WELDEVIA
         private bool FensterBewegen = false;
 
         /// <summary />
-        private Graphics grfx = Graphics.FromImage(new Bitmap(1, 1));
+        private Graphics grfx;
+
+        /// <summary />
+        private Bitmap m_Messbild = new Bitmap(1, 1);
 
         /// <summary />
         private static string m_Dateiname;
@@ -127,6 +131,7 @@ namespace WELDEVIA
             if (disposing)
             {
                 grfx.Dispose();
+                m_Messbild.Dispose();
             }
             base.Dispose(disposing);
         }
