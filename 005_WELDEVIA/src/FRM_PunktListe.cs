@@ -184,9 +184,10 @@ namespace WELDEVIA
         {
             // The rows are added one by one, without a data source, so each row is shown only when
             // its object column holds the point text.
+            string Punkt = Maincontroller.Daten.Uebersetzung.UebersetzeText("ATTR_Punkt");
             foreach (DataGridViewRow r in Maincontroller.Daten.GRD_Punktliste.Rows)
             {
-                r.Visible = Maincontroller.Daten.Uebersetzung.UebersetzeText("ATTR_Punkt").Equals(r.Cells["Objekt"].Value);
+                r.Visible = Punkt.Equals(r.Cells["Objekt"].Value);
             }
         }
 
