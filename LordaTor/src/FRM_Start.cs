@@ -67,7 +67,7 @@ namespace LordaTor
             m_Abfrage = Abfrage;
             Uebersetzung.Code = Laendercode;
             m_aufrufendesProgramm = aufrufendesProgramm;
-            bool Ergebnis = Funktion(ref amPAD);
+            bool Ergebnis = PCOderPADErmitteln(ref amPAD);
             // Writing the code back passes a language picked in the dialog on to the caller.
             Laendercode = Uebersetzung.Code;
             return Ergebnis;
@@ -84,12 +84,12 @@ namespace LordaTor
             m_Abfrage = Abfrage;
             m_aufrufendesProgramm = aufrufendesProgramm;
             Uebersetzung.Code = Laendercode;
-            return Funktion(ref amPAD);
+            return PCOderPADErmitteln(ref amPAD);
         }
-        private static bool Funktion(ref bool amPAD)
+        private static bool PCOderPADErmitteln(ref bool amPAD)
         {
             string Model = "";
-            bool RueckgabeIstPC = false;
+            bool PADErkannt = false;
             ManagementObjectSearcher searcher = new ManagementObjectSearcher("root\\CIMV2","SELECT * FROM Win32_ComputerSystem"); 
             foreach (ManagementObject queryObj in searcher.Get()) 
             {
@@ -100,12 +100,12 @@ namespace LordaTor
             // empty model counts as a PC.
             amPAD = Model.StartsWith("FZ");
             IstPC = !amPAD;
-            RueckgabeIstPC = amPAD;
+            PADErkannt = amPAD;
             // letztendliche Entscheidung anhand des Usernamens damit es nix mit der Hardware (Model) zu tun hat
             if (System.Environment.UserName.ToLower().Contains(@"erika.beispiel"))
             {
                 IstPC = false;
-                RueckgabeIstPC = true;
+                PADErkannt = true;
                 amPAD = true;
             }
 
@@ -118,7 +118,7 @@ namespace LordaTor
             // The choice dialog appears only when a tablet was detected and either more than one
             // monitor is attached or the caller is OBMENO_CAD_PlusPAD. Otherwise a tablet
             // returns false and any other model returns true.
-            if ((RueckgabeIstPC == true) && ((AnzahlMonitore > 1) || m_aufrufendesProgramm == LizenzProdukte.OBMENO_CAD_PlusPAD))
+            if ((PADErkannt == true) && ((AnzahlMonitore > 1) || m_aufrufendesProgramm == LizenzProdukte.OBMENO_CAD_PlusPAD))
             {
                 // The name and resource stream must be set before SpracheUmschalten translates the
                 // controls.
@@ -156,8 +156,8 @@ namespace LordaTor
         }
         private void FRM_Start_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // KeyPreview is on, so every key except Enter (13) is swallowed form-wide.
-            if (e.KeyChar != Convert.ToChar(13))
+            // KeyPreview is on, so every key except Enter is swallowed form-wide.
+            if (e.KeyChar != (char)Keys.Enter)
             {
                 e.Handled = true;
             }
@@ -166,7 +166,7 @@ namespace LordaTor
         private void PIC_Flagge_Click(object sender, EventArgs e)
         {
             OBMENO_Sprache.FRM_Flaggen frmflaggen;
-            frmflaggen = new OBMENO_Sprache.FRM_Flaggen(Uebersetzung, false, PIC_Flagge.PointToScreen(Point.Empty), (OBMENO_Sprache.FRM_Flaggen.Bildformate)64);
+            frmflaggen = new OBMENO_Sprache.FRM_Flaggen(Uebersetzung, false, PIC_Flagge.PointToScreen(Point.Empty), OBMENO_Sprache.FRM_Flaggen.Bildformate.Bild_64);
             frmflaggen.ShowDialog();
             // Controls are re-translated only when the language actually changed.
             if (frmflaggen.neueLaendereinstellung.Code != Uebersetzung.Code)
