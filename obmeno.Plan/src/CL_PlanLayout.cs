@@ -342,8 +342,7 @@ namespace obmeno.Plan
       {
         double dSpacer = TextHeight * 0.5;
         double d = WithOBMENO_Logo ? Math.Max(m_dHeightLogo + dSpacer, HeightOfLegendTextLines) : 0;
-        double dres = WithLogo ? Math.Max(m_dHeightLogo + dSpacer, d) : d;
-        return dres;
+        return WithLogo ? Math.Max(m_dHeightLogo + dSpacer, d) : d;
       }
     }
     /// <summary>
@@ -472,7 +471,7 @@ namespace obmeno.Plan
         facy = (float)Logo_Height;
         // The printer logo keeps its aspect ratio. For example, a 200x100 pixel image at 10 mm
         // height becomes 20 mm wide.
-        facx = (float)((facy / (float)imgLogo.Size.Height) * (float)imgLogo.Size.Width);
+        facx = (facy / imgLogo.Size.Height) * imgLogo.Size.Width;
 
         sx = (float)(fStartX_MM + this.Logo_PositionX);
         clGraphics.DrawImage(imgLogo, sx, sy, facx, facy);
@@ -773,9 +772,9 @@ namespace obmeno.Plan
 
         try
         {
-          CL_PlanLayout geobjproperties = (CL_PlanLayout)serializer.Deserialize(fileStream);
+          CL_PlanLayout clLayout = (CL_PlanLayout)serializer.Deserialize(fileStream);
           fileStream.Close();
-          return geobjproperties;
+          return clLayout;
         }
         catch (Exception clEx)
         {

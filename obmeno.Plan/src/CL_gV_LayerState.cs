@@ -550,13 +550,13 @@ namespace obmeno.Plan
 
         try
         {
-          CL_gV_LayerSettings clDrawingProperties = (CL_gV_LayerSettings)serializer.Deserialize(fileStream);
+          CL_gV_LayerSettings clStoredSettings = (CL_gV_LayerSettings)serializer.Deserialize(fileStream);
           fileStream.Close();
           // Clearing happens only after a successful read, so a bad file never empties the current
           // list.
           this.Clear();
-          for (int i = 0; i < clDrawingProperties.Count; i++)
-            this.Add(clDrawingProperties[i]);
+          for (int i = 0; i < clStoredSettings.Count; i++)
+            this.Add(clStoredSettings[i]);
           return true;
 
         }
