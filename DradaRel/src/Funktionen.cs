@@ -39,9 +39,9 @@ namespace DradaRel
             try
             {
                 //Outlooktyp der Erfassungsklasse abfragen
-                Type T = Type.GetTypeFromCLSID(new Guid("0006F03A-0000-0000-C000-000000000046"));
+                Type OutlookTyp = Type.GetTypeFromCLSID(new Guid("0006F03A-0000-0000-C000-000000000046"));
                 //und daraus eine Variable machen
-                Microsoft.Office.Interop.Outlook.Application outlook = (Microsoft.Office.Interop.Outlook.Application)System.Activator.CreateInstance(T);
+                Microsoft.Office.Interop.Outlook.Application outlook = (Microsoft.Office.Interop.Outlook.Application)System.Activator.CreateInstance(OutlookTyp);
                 //Variable löschen
                 outlook = null;
 
@@ -216,9 +216,9 @@ namespace DradaRel
                 try
                 {
                     //Outlooktyp der Erfassungsklasse abfragen
-                    Type T = Type.GetTypeFromCLSID(new Guid("0006F03A-0000-0000-C000-000000000046"));
+                    Type OutlookTyp = Type.GetTypeFromCLSID(new Guid("0006F03A-0000-0000-C000-000000000046"));
                     //und daraus eine Variable machen
-                    Microsoft.Office.Interop.Outlook.Application outlook = (Microsoft.Office.Interop.Outlook.Application)System.Activator.CreateInstance(T);
+                    Microsoft.Office.Interop.Outlook.Application outlook = (Microsoft.Office.Interop.Outlook.Application)System.Activator.CreateInstance(OutlookTyp);
                     Microsoft.Office.Interop.Outlook.MailItem myMessage = (Microsoft.Office.Interop.Outlook.MailItem)outlook.CreateItem(Microsoft.Office.Interop.Outlook.OlItemType.olMailItem);
                     // Resolve is called, but its result is not checked; an unresolved address only
                     // fails later, if at all, inside the try.
@@ -229,12 +229,12 @@ namespace DradaRel
                     myMessage.Body = BodyText;
                     // The attachment is placed one character past the end of the body text.
                     int AnhangPosition = myMessage.Body.Length + 1;
-                    int AnhangFormat = 1; ;
+                    int AnhangFormat = 1;
                     // A missing file is skipped without notice, so the mail still goes out with no
                     // attachment and the method returns true.
                     if (System.IO.File.Exists(Datei))
                     {
-                        Microsoft.Office.Interop.Outlook.Attachment Anhang = myMessage.Attachments.Add(Datei, AnhangFormat, AnhangPosition, "Attachment_" + System.IO.Path.GetFileName(Datei));
+                        myMessage.Attachments.Add(Datei, AnhangFormat, AnhangPosition, "Attachment_" + System.IO.Path.GetFileName(Datei));
                     }
                     // In non-silent mode the mail is only shown and saved; the user has to send
                     // it, and true is returned whether or not they do.
@@ -265,7 +265,7 @@ namespace DradaRel
                     if (_meldung.ShowDialog() == DialogResult.Yes)
                     {
                         _meldung.Dispose();
-                        ObmenoMessageBox Detail = new ObmenoMessageBox(default(MsgTitle), default(ButLayout), ex.ToString(), 0, 0);
+                        ObmenoMessageBox Detail = new ObmenoMessageBox(MsgTitle.Information, ButLayout.OK, ex.ToString(), 0, 0);
                         Detail.ShowDialog();
                         Detail.Dispose();
 
@@ -312,7 +312,7 @@ namespace DradaRel
                     if (_meldung.ShowDialog() == DialogResult.Yes)
                     {
                         _meldung.Dispose();
-                        ObmenoMessageBox Detail = new ObmenoMessageBox(default(MsgTitle), default(ButLayout), ex.ToString(), 0, 0);
+                        ObmenoMessageBox Detail = new ObmenoMessageBox(MsgTitle.Information, ButLayout.OK, ex.ToString(), 0, 0);
                         Detail.ShowDialog();
                         Detail.Dispose();
                     }
