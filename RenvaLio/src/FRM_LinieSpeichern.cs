@@ -132,7 +132,7 @@ namespace RenvaLio
                 sw.Close();
                 ObmenoMessageBox frmMsgBox = new ObmenoMessageBox(MsgTitle.OKInfo, ButLayout.OK, "Linie gespeichert.",
                                                           new Point(0, 0), new Size(720, 560));
-                ((Form)frmMsgBox).ShowDialog();
+                frmMsgBox.ShowDialog();
 
                 // The form closes only after a confirmed save; a cancelled dialog leaves it open.
                 Close();
