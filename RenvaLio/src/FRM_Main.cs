@@ -72,15 +72,15 @@ namespace RenvaLio
             InitializeComponent();
             #region — Einstellungen laden —
 
-            if (!Directory.Exists("C:\\obmeno-pilot-data\\OBMENO-PALManager"))
+            if (!Directory.Exists(Konstante.ParameterVerzeichnis))
             {
-                Directory.CreateDirectory("C:\\obmeno-pilot-data\\OBMENO-PALManager");
+                Directory.CreateDirectory(Konstante.ParameterVerzeichnis);
             }
 
             // Without Parameter.xml the defaults of a new Parameter stay in place.
-            if (File.Exists(Path.Combine("C:\\obmeno-pilot-data\\OBMENO-PALManager", "Parameter.xml")))
+            if (File.Exists(Path.Combine(Konstante.ParameterVerzeichnis, Konstante.ParameterDatei)))
             {
-                m_Parameter = Cl_XmlSerDeser<Parameter>.DeserializeXMLFile(Path.Combine("C:\\obmeno-pilot-data\\OBMENO-PALManager", "Parameter.xml"));
+                m_Parameter = Cl_XmlSerDeser<Parameter>.DeserializeXMLFile(Path.Combine(Konstante.ParameterVerzeichnis, Konstante.ParameterDatei));
             }
 
             // The language must be set up before FRM_Start receives the code and before
@@ -212,14 +212,14 @@ namespace RenvaLio
 
         private void FRM_Main_Load(object sender, EventArgs e)
         {
-            if (!Directory.Exists("C:\\obmeno-pilot-data\\OBMENO-PALManager"))
+            if (!Directory.Exists(Konstante.ParameterVerzeichnis))
             {
-                Directory.CreateDirectory("C:\\obmeno-pilot-data\\OBMENO-PALManager");
+                Directory.CreateDirectory(Konstante.ParameterVerzeichnis);
             }
 
-            if (File.Exists(Path.Combine("C:\\obmeno-pilot-data\\OBMENO-PALManager", "Parameter.xml")))
+            if (File.Exists(Path.Combine(Konstante.ParameterVerzeichnis, Konstante.ParameterDatei)))
             {
-                m_Parameter = Cl_XmlSerDeser<Parameter>.DeserializeXMLFile(Path.Combine("C:\\obmeno-pilot-data\\OBMENO-PALManager", "Parameter.xml"));
+                m_Parameter = Cl_XmlSerDeser<Parameter>.DeserializeXMLFile(Path.Combine(Konstante.ParameterVerzeichnis, Konstante.ParameterDatei));
             }
             Uebersetzung.Code = m_Parameter.Sprache;
             SpracheUmschalten();
@@ -342,7 +342,7 @@ namespace RenvaLio
         private void BTN_Ende_Click(object sender, EventArgs e)
         {
             DLL_Buttons.Protokoll(sender, Name);
-            Cl_XmlSerDeser<Parameter>.SerializeXmlFile(Path.Combine("C:\\obmeno-pilot-data\\OBMENO-PALManager", "Parameter.xml"), m_Parameter);
+            Cl_XmlSerDeser<Parameter>.SerializeXmlFile(Path.Combine(Konstante.ParameterVerzeichnis, Konstante.ParameterDatei), m_Parameter);
             Close();
         }
 
@@ -546,7 +546,7 @@ namespace RenvaLio
         private void FRM_Main_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Every way of closing the form, including Close() from BTN_Ende, passes through here.
-            Cl_XmlSerDeser<Parameter>.SerializeXmlFile(Path.Combine("C:\\obmeno-pilot-data\\OBMENO-PALManager", "Parameter.xml"), m_Parameter);
+            Cl_XmlSerDeser<Parameter>.SerializeXmlFile(Path.Combine(Konstante.ParameterVerzeichnis, Konstante.ParameterDatei), m_Parameter);
             DLL_Buttons.Beenden();
         }
 
