@@ -111,11 +111,11 @@ namespace RenvaLio
             #region — prüfen, ob der SplashScreenServer läuft —
             try
             {
-                var pname = Process.GetProcessesByName("SplashScreenServer");
+                var Prozesse = Process.GetProcessesByName("SplashScreenServer");
                 // The server is started only when no process of that name runs. The 500 ms pause
                 // gives it time to come up before SplashScreenClient is used. A failed start is
                 // only logged.
-                if (pname.Length == 0)
+                if (Prozesse.Length == 0)
                 {
                     Process.Start(Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "SplashScreenServer.exe"));
                     Thread.Sleep(500);
