@@ -216,7 +216,7 @@ namespace aldenor.DGM_VD
                 // The saved copy is written back on every exit path, so the caller's polyline
                 // comes back unchanged.
                 PktSave.Set(PolyPkt[ie]);
-                PolyPkt[ie].Set(PktAnfang); ;
+                PolyPkt[ie].Set(PktAnfang);
 
                 dSectorMass = 0.0;
                 do
@@ -411,12 +411,12 @@ namespace aldenor.DGM_VD
                     }
                     else
                     {
-                        short sSplineFlag = (bSpline == true)
-                                          ? (short)VdConstSplineFlag.VdPolylineOpt
-                                          : (short)VdConstSplineFlag.VdPolylineNormal;
+                        VdConstSplineFlag eSplineFlag = (bSpline == true)
+                                          ? VdConstSplineFlag.VdPolylineOpt
+                                          : VdConstSplineFlag.VdPolylineNormal;
 
                         aldenor.VDRAW.CL_aldenorVDRAW.CreatePolyline2D(this.m_clVdDocument, PolyPts, nPts, dDrawHeight
-                                                              , (VdConstSplineFlag)sSplineFlag,
+                                                              , eSplineFlag,
                                                                 clContourStyle.LineWidth, clContourStyle.FullLayer, clContourStyle.Color.ColorIndex, this.XData_Standard(DGM_XDKZ_ISO));
                     }
                 }
@@ -459,12 +459,12 @@ namespace aldenor.DGM_VD
                             }
                             else
                             {
-                                short sSplineFlag = (bSpline == true)
-                                                  ? (short)VdConstSplineFlag.VdPolylineOpt
-                                                  : (short)VdConstSplineFlag.VdPolylineNormal;
+                                VdConstSplineFlag eSplineFlag = (bSpline == true)
+                                                  ? VdConstSplineFlag.VdPolylineOpt
+                                                  : VdConstSplineFlag.VdPolylineNormal;
 
                                 aldenor.VDRAW.CL_aldenorVDRAW.CreatePolyline2D(this.m_clVdDocument, PolyPts, iAkt, (iNew - iAkt + 2), dDrawHeight
-                                                                      , (VdConstSplineFlag)sSplineFlag,
+                                                                      , eSplineFlag,
                                                                         clContourStyle.LineWidth, clContourStyle.FullLayer, clContourStyle.Color.ColorIndex, this.XData_Standard(DGM_XDKZ_ISO));
                             }
 
@@ -517,12 +517,12 @@ namespace aldenor.DGM_VD
                             }
                             else
                             {
-                                short sSplineFlag = (bSpline == true)
-                                                  ? (short)VdConstSplineFlag.VdPolylineOpt
-                                                  : (short)VdConstSplineFlag.VdPolylineNormal;
+                                VdConstSplineFlag eSplineFlag = (bSpline == true)
+                                                  ? VdConstSplineFlag.VdPolylineOpt
+                                                  : VdConstSplineFlag.VdPolylineNormal;
 
                                 aldenor.VDRAW.CL_aldenorVDRAW.CreatePolyline2D(this.m_clVdDocument, PolyPts, iAkt, (iNew - iAkt), dDrawHeight
-                                                                      , (VdConstSplineFlag)sSplineFlag,
+                                                                      , eSplineFlag,
                                                                         clContourStyle.LineWidth, clContourStyle.FullLayer, clContourStyle.Color.ColorIndex, this.XData_Standard(DGM_XDKZ_ISO));
                             }
                             // bei keiner Verbesserung hier beenden.
@@ -684,8 +684,7 @@ namespace aldenor.DGM_VD
             if(eMsgErg == System.Windows.Forms.DialogResult.No) return System.Windows.Forms.DialogResult.OK;
 
             using Frm_aldenorDGM_DelLayerIso frmDelLayerIso = new Frm_aldenorDGM_DelLayerIso();
-            System.Windows.Forms.DialogResult eErg = frmDelLayerIso.ShowDialog();
-            if(!(eErg == System.Windows.Forms.DialogResult.OK))
+            if(frmDelLayerIso.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                 return System.Windows.Forms.DialogResult.Cancel;
             this.DelIsoLayer(frmDelLayerIso.DelLayer, frmDelLayerIso.DelLayerItems);
             return System.Windows.Forms.DialogResult.OK;
@@ -747,7 +746,7 @@ namespace aldenor.DGM_VD
             // here allows.
             if((this.CountYH+1)*(this.CountXR+1) >= 32767)
             {
-                CL_aldenorVDRAW.MsgErrCommand(this.m_clVdDocument, aldenor.DGM_VD.Properties.dorvoVioRes.IDS_DGM_32297, (string)null);     
+                CL_aldenorVDRAW.MsgErrCommand(this.m_clVdDocument, aldenor.DGM_VD.Properties.dorvoVioRes.IDS_DGM_32297, null);     
                 return;
             }
 
