@@ -147,17 +147,17 @@ namespace aldenor.DGM_VD
         #region ISO
         internal void CutKante(Point3D Pkt1, Point3D Pkt2, Point3D Pkt, double dLaenge)
         {
-            double dDiffX;
+            double dDiff;
             double dFaktor = dLaenge / Pkt1.Distance2D(Pkt2);
 
-            dDiffX = Pkt2.X - Pkt1.X;
-            Pkt.X = Pkt1.X + dDiffX * dFaktor;
+            dDiff = Pkt2.X - Pkt1.X;
+            Pkt.X = Pkt1.X + dDiff * dFaktor;
 
-            dDiffX = Pkt2.Y - Pkt1.Y;
-            Pkt.Y = Pkt1.Y + dDiffX * dFaktor;
+            dDiff = Pkt2.Y - Pkt1.Y;
+            Pkt.Y = Pkt1.Y + dDiff * dFaktor;
 
-            dDiffX = Pkt2.Z - Pkt1.Z;
-            Pkt.Z = Pkt1.Z + dDiffX * dFaktor;
+            dDiff = Pkt2.Z - Pkt1.Z;
+            Pkt.Z = Pkt1.Z + dDiff * dFaktor;
         }
         internal bool BeschriftungMoeglich(aldenor.GEO.Point3D[] PolyPkt, int nPolyPkt, int ia, ref int ie, ref int it
                                          , bool bIstIsoAnfang, aldenor.GEO.Point3D PktAnfang, aldenor.GEO.Point3D WeiterAbPkt
@@ -564,19 +564,19 @@ namespace aldenor.DGM_VD
         /// </summary>
         public void CreateContourLines()
         {
-            double dA = base.Application.Contours.MinContour;
-            while(dA <= base.Application.Contours.MaxContour)
+            double dZ = base.Application.Contours.MinContour;
+            while(dZ <= base.Application.Contours.MaxContour)
             {
-                IsolinienBerechnen(dA);
+                IsolinienBerechnen(dZ);
 
                 if(ContourLines.Count == 0) { }
                 else
                 {
-                    if(DrawContourLines(dA, base.Application.Contours) == false)
+                    if(DrawContourLines(dZ, base.Application.Contours) == false)
                         return;
                 }
 
-                dA += base.Application.Contours.Step;
+                dZ += base.Application.Contours.Step;
             }
         }
         #endregion
