@@ -48,7 +48,7 @@ namespace WELDEVIA
                     Maincontroller.Daten.Parameter.PunktListe_Layout = Listen.gespeicherteDaten;
                     break;
             }
-            Cl_XmlSerDeser<Parameter>.SerializeXmlFile(Path.Combine("C:\\obmeno-pilot-data\\OBMENO-PALManager", "DLLParameter.xml"), Maincontroller.Daten.Parameter);
+            Cl_XmlSerDeser<Parameter>.SerializeXmlFile(Path.Combine(Konstante.ParameterVerzeichnis, Konstante.ParameterDatei), Maincontroller.Daten.Parameter);
             DialogResult = DialogResult.OK;
             Close();
         }
