@@ -232,7 +232,7 @@ namespace WELDEVIA
             }
             System.IO.File.Copy(System.IO.Path.Combine(Von, Name), Datei);
 
-            return System.IO.Path.GetFileName(System.IO.Path.GetFileName(Datei));
+            return System.IO.Path.GetFileName(Datei);
         }
     }
 }
