@@ -319,7 +319,7 @@ namespace WELDEVIA
             row.Cells[5].AddParagraph(Daten.Uebersetzung.UebersetzeText("ATTR_Description"));
             row.HeadingFormat = true;
 
-            var ZaehlerLinie = 0d;
+            var ZaehlerDGM = 0d;
             foreach (KeyValuePair<int, CL_obmenoDgm> PAL in Daten.Gemischt.DGMs.DgmEntries)
             {
                 row = table.AddRow();
@@ -343,7 +343,7 @@ namespace WELDEVIA
                     i++;
                 }
 
-                ZaehlerLinie++;
+                ZaehlerDGM++;
 
             }
             document.LastSection.Add(table);
