@@ -99,7 +99,7 @@ namespace WELDEVIA
                     // one log file per day. Every entry is appended, so repeated saves on the same
                     // day go into the same file. The name is recomputed for each entry, so a save
                     // running across midnight can split its entries over two files.
-                    Dateiname = Path.Combine("C:\\obmeno-pilot-data\\OBMENO-PALManager", "LOG", "DetailLog_" + DateTime.Now.ToString("dd.MM.yyyy") + "_.txt");
+                    Dateiname = Path.Combine(Konstante.ParameterVerzeichnis, "LOG", "DetailLog_" + DateTime.Now.ToString("dd.MM.yyyy") + "_.txt");
                     
                     // The LOG folder and the file are created if missing. Each entry is ended with CRLF.
                     Directory.CreateDirectory(Path.GetDirectoryName(Dateiname));
@@ -147,7 +147,7 @@ namespace WELDEVIA
         {
             // Line layout is time, button, text, separated by single spaces. An empty button or
             // text leaves a double space, for example "<time>  note".
-            return m_Zeit.ToString() + " " + m_Button + " " + m_Text; ;
+            return m_Zeit.ToString() + " " + m_Button + " " + m_Text;
         }
 
         /// <summary>
@@ -156,9 +156,7 @@ namespace WELDEVIA
         /// <param name="welcherButton"></param>
         public ProtEintrag(CustomButton welcherButton)
         {
-            // The cast to Control is needed to get the Name, so CustomButton is assumed to derive
-            // from Control.
-            m_Button = ((Control)welcherButton).Name;
+            m_Button = welcherButton.Name;
         }
         /// <summary>
         /// Erstellt einen Eintrag im Protokoll, dieser Button löst einen Eintrag aus mit einem zusatzText
@@ -166,7 +164,7 @@ namespace WELDEVIA
         /// <param name="welcherButton"></param>
         public ProtEintrag(CustomButton welcherButton, String Text)
         {
-            m_Button = ((Control)welcherButton).Name;
+            m_Button = welcherButton.Name;
             m_Text = Text;
         }
         /// <summary>

@@ -145,7 +145,7 @@ namespace WELDEVIA {
 				Maincontroller.Daten.vdDocument.Redraw(true);
 			}
 
-			Cl_XmlSerDeser<Parameter>.SerializeXmlFile(Path.Combine("C:\\obmeno-pilot-data\\OBMENO-PALManager", "DLLParameter.xml"), Maincontroller.Daten.Parameter);
+			Cl_XmlSerDeser<Parameter>.SerializeXmlFile(Path.Combine(Konstante.ParameterVerzeichnis, Konstante.ParameterDatei), Maincontroller.Daten.Parameter);
 		}
 
 		private void RDB_VZ_Alle_CheckedChanged(object sender, EventArgs e) {
