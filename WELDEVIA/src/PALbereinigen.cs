@@ -168,13 +168,13 @@ namespace WELDEVIA
 
                 if (temp.Count > 1)
                 {
-                    List<CL_obmenoLine> temp1 = new List<CL_obmenoLine>();
+                    List<CL_obmenoLine> LinienListe = new List<CL_obmenoLine>();
                     for (int i = 1; i < temp.Count; i++)
                     {
                         ToDeleteKeysList.Add(PolylineList.ElementAt(tempList.IndexOf(temp[i])).Key);
-                        temp1.Add(PolylineList.ElementAt(tempList.IndexOf(temp[i])).Value);
+                        LinienListe.Add(PolylineList.ElementAt(tempList.IndexOf(temp[i])).Value);
                     }
-                    ToDeleteMultiKeyValuePair.Add(kvp.Value, temp1);
+                    ToDeleteMultiKeyValuePair.Add(kvp.Value, LinienListe);
                 }
             }
             return ToDeleteMultiKeyValuePair;
@@ -197,19 +197,19 @@ namespace WELDEVIA
                                 Linie0.Attributes.IsArea.Equals(Linie1.Attributes.IsArea) &&
                                 Linie0.Attributes.Symbol.Equals(Linie1.Attributes.Symbol))
                 {
-                    bool b = false;
+                    bool gleich = false;
                     for (int i = 0; i < Linie0.Polyline.Count; i++)
                     {
                         // One vertex pair farther apart than radius ends the comparison. A line
                         // with no vertices returns false.
                         if (Linie0.Polyline[i].Distance3D(Linie1.Polyline[i]) > radius)
                         {
-                            b = false;
+                            gleich = false;
                             break;
                         }
-                        b = true;
+                        gleich = true;
                     }
-                    return b;
+                    return gleich;
                 }
                 else return false;
             }
@@ -221,13 +221,6 @@ namespace WELDEVIA
         /// </summary>
         private bool myEqualsDGM(CL_obmenoDgm DGM0, CL_obmenoDgm DGM1)
         {
-            var gleicherCode = DGM0.Attributes.Code.Equals(DGM1.Attributes.Code);
-            var gleicheBeschreibung = DGM0.Attributes.Description.Equals(DGM1.Attributes.Description);
-            var gleicherLayer = DGM0.Attributes.Layername.Equals(DGM1.Attributes.Layername);
-            var gleicherPunkt = DGM0.obmenoPoint.Equals(DGM1.obmenoPoint);
-            var gleicheErstellung = DGM0.Attributes.CreatedAt.Equals(DGM1.Attributes.CreatedAt);
-            var gleicheAenderung = DGM0.Attributes.LastChangedAt.Equals(DGM1.Attributes.LastChangedAt);
-
             return DGM0.Attributes.Code.Equals(DGM1.Attributes.Code) &&
                     DGM0.Attributes.CreatedAt.Equals(DGM1.Attributes.CreatedAt) &&
                     DGM0.Attributes.LastChangedAt.Equals(DGM1.Attributes.LastChangedAt) &&
