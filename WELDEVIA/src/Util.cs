@@ -46,8 +46,7 @@ namespace WELDEVIA
             double B = second.X - first.X;
             double C = (first.X * (second.Y - first.Y)) - first.Y * (second.X - first.X);
 
-            double d = Math.Abs(A * pastePoint.x + B * pastePoint.y + C) / Math.Sqrt(Math.Pow(A, 2) + Math.Pow(B, 2));
-            return d;
+            return Math.Abs(A * pastePoint.x + B * pastePoint.y + C) / Math.Sqrt(Math.Pow(A, 2) + Math.Pow(B, 2));
         }
 
         /// <summary>
@@ -134,7 +133,7 @@ namespace WELDEVIA
             gPoint secondClosestGPunkt = new gPoint();
             // Two passes: the first finds the nearest polyline vertex, the second the nearer of
             // its neighbours on the line (across the closing segment of a closed line).
-            for (int o = 0; o < 2; o++)
+            for (int Durchgang = 0; Durchgang < 2; Durchgang++)
             {
                 // Start value for the minimum search; vertices farther than this are never chosen.
                 double distance = 999999999;
@@ -142,7 +141,7 @@ namespace WELDEVIA
                 {
                     // The second pass only looks at the neighbours of the first pass's vertex, so
                     // the foot falls on a segment of the line.
-                    if (o == 1 && Math.Abs(i - closestIndex) != 1 && !(Linie.Polyline.Closed && Math.Abs(i - closestIndex) == Linie.Polyline.Count - 1))
+                    if (Durchgang == 1 && Math.Abs(i - closestIndex) != 1 && !(Linie.Polyline.Closed && Math.Abs(i - closestIndex) == Linie.Polyline.Count - 1))
                         continue;
 
                     // Abstand mit VDC
@@ -150,7 +149,7 @@ namespace WELDEVIA
                     if (CurrentPunkt.Distance3D(Punkt) < distance)
                     {
                         distance = CurrentPunkt.Distance3D(Punkt);
-                        if (o == 0)
+                        if (Durchgang == 0)
                         {
                             closestGPunkt = new gPoint(CurrentPunkt);
                             closestIndex = i;
