@@ -122,8 +122,7 @@ namespace WELDEVIA
                         myFileStream = new FileStream(Path.Combine(fdlg.FilePath, fdlg.FileName), FileMode.Open, FileAccess.Read);
                         Util.SplashStart(this);
 
-                        Revision deserializedRevi = new Revision();
-                        deserializedRevi = (Revision)myBinaryFormat.Deserialize(myFileStream);
+                        Revision deserializedRevi = (Revision)myBinaryFormat.Deserialize(myFileStream);
 
                         vectorDrawStream = deserializedRevi.VectorDrawStream;
 

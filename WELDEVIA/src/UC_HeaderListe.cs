@@ -45,10 +45,10 @@ namespace WELDEVIA
 
             List<string> gespeicherteDaten = new List<string>(Maincontroller.Daten.Parameter.PunktListe_Layout);
 
-            foreach (string str in gespeicherteDaten)
+            foreach (string Attribut in gespeicherteDaten)
             {
-                UC_HeaderButton btn = new UC_HeaderButton(str);
-                btn.Name = str;
+                UC_HeaderButton btn = new UC_HeaderButton(Attribut);
+                btn.Name = Attribut;
                 btn.Location = new Point(x, 0);
                 btn.BTN_Filter += this.BTN_Filter;
                 btn.BTN_Sort += this.BTN_Sort;
@@ -57,8 +57,8 @@ namespace WELDEVIA
 
                 //Grid hinzufügen
                 DataGridViewTextBoxColumn gridspalte = new DataGridViewTextBoxColumn();
-                gridspalte.HeaderText = str;
-                gridspalte.Name = str;
+                gridspalte.HeaderText = Attribut;
+                gridspalte.Name = Attribut;
                 gridspalte.ReadOnly = true;
                 gridspalte.Width = btn.Width;
                 // The column can't be narrowed below the width of its header button.
@@ -67,7 +67,7 @@ namespace WELDEVIA
                 Maincontroller.Daten.GRD_Punktliste.Columns.Add(gridspalte);
 
                 // Dictionary.Add throws on a duplicate attribute name.
-                SpaltenAufbau.Add(str, new Spaltendaten(index,btn.Width) );
+                SpaltenAufbau.Add(Attribut, new Spaltendaten(index,btn.Width) );
                 index += 1;
                 this.Controls.Add(btn);
             }
