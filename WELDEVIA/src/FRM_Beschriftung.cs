@@ -156,22 +156,22 @@ namespace WELDEVIA
       obmeno.PaL.CL_obmenoPoint obmenoPoint;
       obmeno.PaL.CL_obmenoLine obmenoLine;
       vdHandle Handle;
-      bool installelements;
-      bool fkt;
+      bool istPunkt;
+      bool gefunden;
       while (this.weitereObjekte)
       {
         this.BilderReset();
         PAL.Markieren(false);
-        installelements = false;
-        fkt = false;
-        fkt = Maincontroller.Daten.Gemischt
+        istPunkt = false;
+        gefunden = false;
+        gefunden = Maincontroller.Daten.Gemischt
           .Select_PointOrLine(Maincontroller.Daten.vdDocument, "",
-            out obmenoPoint, out obmenoLine, out installelements, out Handle, out status);
+            out obmenoPoint, out obmenoLine, out istPunkt, out Handle, out status);
         // A label is placed only when the pick succeeded and the selection call reported a point
         // or line.
         if (status == StatusCode.Succeeded)
         {
-          if (fkt)
+          if (gefunden)
           {
             PAL.FindHandle(Handle, true);
             this.TextHandle = null;
@@ -509,7 +509,7 @@ namespace WELDEVIA
                 VdConstVerJust.VdVerJustBottom,
                 VdConstHorJust.VdHorJustLeft,
                 1, 0, Maincontroller.Daten.vdDocument.ActiveLayer.Name,
-                (short)6, new aldenor.VDRAW.CL_aldenorXData());
+                6, new aldenor.VDRAW.CL_aldenorXData());
             }
           }
         }
