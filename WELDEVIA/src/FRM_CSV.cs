@@ -224,9 +224,9 @@ namespace WELDEVIA
 
             foreach (string eineListe in ausgewaehlteListen)
             {
-                Punkte += Maincontroller.Daten.PAL_Liste[eineListe.ToString()].PointsAndLines.Points.PointEntries.Count;
-                Linien += Maincontroller.Daten.PAL_Liste[eineListe.ToString()].PointsAndLines.Lines.LineEntries.Count;
-                DGM += Maincontroller.Daten.PAL_Liste[eineListe.ToString()].PointsAndLines.DGMs.DgmEntries.Count;
+                Punkte += Maincontroller.Daten.PAL_Liste[eineListe].PointsAndLines.Points.PointEntries.Count;
+                Linien += Maincontroller.Daten.PAL_Liste[eineListe].PointsAndLines.Lines.LineEntries.Count;
+                DGM += Maincontroller.Daten.PAL_Liste[eineListe].PointsAndLines.DGMs.DgmEntries.Count;
             }
 
             // A data type can only be chosen if the selected lists contain at least one element of
@@ -344,7 +344,7 @@ namespace WELDEVIA
                 {
                     if (CHK_Punkte.Checked)
                     {
-                        foreach (KeyValuePair<int, obmeno.PaL.CL_obmenoPoint> einPunkt in Maincontroller.Daten.PAL_Liste[eineListe.ToString()].PointsAndLines.Points.PointEntries)
+                        foreach (KeyValuePair<int, obmeno.PaL.CL_obmenoPoint> einPunkt in Maincontroller.Daten.PAL_Liste[eineListe].PointsAndLines.Points.PointEntries)
                         {
                             PunktNummer++;
                             Datei.WriteLine(TextAufbauen(Status.Punkte, einPunkt.Value, eineListe, "", 0, false));
@@ -356,7 +356,7 @@ namespace WELDEVIA
                     {
                         foreach (string eineLinie in ausgewaehlteLinien)
                         {
-                            foreach (KeyValuePair<int, obmeno.PaL.CL_obmenoLine> einePalLinie in Maincontroller.Daten.PAL_Liste[eineListe.ToString()].PointsAndLines.Lines.LineEntries)
+                            foreach (KeyValuePair<int, obmeno.PaL.CL_obmenoLine> einePalLinie in Maincontroller.Daten.PAL_Liste[eineListe].PointsAndLines.Lines.LineEntries)
                             {
                                 // Lines are matched by description in every selected list. Every line
                                 // carrying a selected description is exported, including several in
@@ -379,10 +379,10 @@ namespace WELDEVIA
                                             if (NeuerPunkt.Attributes.GetType().GetProperty(eineEigenschaft.Name) != null)
                                             {
                                                 var sollwert = einePalLinie.Value.Attributes.GetType().GetProperty(eineEigenschaft.Name).GetValue(einePalLinie.Value.Attributes, null);
-                                                PropertyInfo istwert = NeuerPunkt.Attributes.GetType().GetProperty(eineEigenschaft.Name);
+                                                PropertyInfo zielEigenschaft = NeuerPunkt.Attributes.GetType().GetProperty(eineEigenschaft.Name);
                                                 try
                                                 {
-                                                    istwert.SetValue(NeuerPunkt.Attributes, Convert.ChangeType(sollwert, istwert.PropertyType), null);
+                                                    zielEigenschaft.SetValue(NeuerPunkt.Attributes, Convert.ChangeType(sollwert, zielEigenschaft.PropertyType), null);
                                                 }
                                                 catch { }
                                             }
