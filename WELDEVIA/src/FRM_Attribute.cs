@@ -109,7 +109,7 @@ namespace WELDEVIA
          {
          // A control has only one parent, so adding it here removes it from QuellePanel. It must
          // be in Ziel before SetChildIndex can place it.
-         Ziel.Controls.Add(Quelle); ;
+         Ziel.Controls.Add(Quelle);
 
          Point letzter_screen = new Point(e.X, e.Y);
          Point letzter_client = Ziel.PointToClient(letzter_screen);
