@@ -260,7 +260,7 @@ namespace WELDEVIA
 
       // Parameter in memory is already changed at this point. If writing the file throws,
       // DialogResult stays unset and the form stays open.
-      Cl_XmlSerDeser<Parameter>.SerializeXmlFile(Path.Combine("C:\\obmeno-pilot-data\\OBMENO-PALManager", "DLLParameter.xml"), Maincontroller.Daten.Parameter);
+      Cl_XmlSerDeser<Parameter>.SerializeXmlFile(Path.Combine(Konstante.ParameterVerzeichnis, Konstante.ParameterDatei), Maincontroller.Daten.Parameter);
 
       this.DialogResult = DialogResult.OK;
       Close();

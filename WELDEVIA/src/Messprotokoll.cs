@@ -216,21 +216,21 @@ namespace WELDEVIA
             row.HeadingFormat = true;
 
             var ZaehlerPunkt = 0d;
-            foreach (var PAL in Daten.Gemischt.Points.PointEntries)
+            foreach (var einPunkt in Daten.Gemischt.Points.PointEntries)
             {
                 // Points tied to at least one terrain model are skipped unless DGMPunkte is set,
                 // because ListeDGM lists them under their model.
-                if (PAL.Value.KeysOfDedicatedDgms.Count > 0 && !m_DGMPunkte)
+                if (einPunkt.Value.KeysOfDedicatedDgms.Count > 0 && !m_DGMPunkte)
                 {
                     continue;
                 }
 
                 row = table.AddRow();
-                row.Cells[0].AddParagraph(PAL.Value.Attributes.PointNo);
-                row.Cells[1].AddParagraph(String.Format("{0:F3}", PAL.Value.obmenoPoint.X));
-                row.Cells[2].AddParagraph(String.Format("{0:F3}", PAL.Value.obmenoPoint.Y));
-                row.Cells[3].AddParagraph(String.Format("{0:F3}", PAL.Value.obmenoPoint.Z));
-                row.Cells[4].AddParagraph(PAL.Value.Attributes.Description);
+                row.Cells[0].AddParagraph(einPunkt.Value.Attributes.PointNo);
+                row.Cells[1].AddParagraph(String.Format("{0:F3}", einPunkt.Value.obmenoPoint.X));
+                row.Cells[2].AddParagraph(String.Format("{0:F3}", einPunkt.Value.obmenoPoint.Y));
+                row.Cells[3].AddParagraph(String.Format("{0:F3}", einPunkt.Value.obmenoPoint.Z));
+                row.Cells[4].AddParagraph(einPunkt.Value.Attributes.Description);
 
                 ZaehlerPunkt++;
             }
@@ -266,15 +266,15 @@ namespace WELDEVIA
             row.HeadingFormat = true;
 
             var ZaehlerLinie = 0d;
-            foreach (var PAL in Daten.Gemischt.Lines.LineEntries)
+            foreach (var eineLinie in Daten.Gemischt.Lines.LineEntries)
             {
                 row = table.AddRow();
-                row.Cells[0].AddParagraph(PAL.Key.ToString());
-                row.Cells[5].AddParagraph(PAL.Value.Attributes.Description);
+                row.Cells[0].AddParagraph(eineLinie.Key.ToString());
+                row.Cells[5].AddParagraph(eineLinie.Value.Attributes.Description);
 
                 int i = 0;
 
-                foreach (Point3D PointAndAttribute in PAL.Value.Polyline)
+                foreach (Point3D PointAndAttribute in eineLinie.Value.Polyline)
                 {
                     row = table.AddRow();
                     row.Cells[1].AddParagraph(i.ToString());
@@ -320,11 +320,11 @@ namespace WELDEVIA
             row.HeadingFormat = true;
 
             var ZaehlerDGM = 0d;
-            foreach (KeyValuePair<int, CL_obmenoDgm> PAL in Daten.Gemischt.DGMs.DgmEntries)
+            foreach (KeyValuePair<int, CL_obmenoDgm> einDGM in Daten.Gemischt.DGMs.DgmEntries)
             {
                 row = table.AddRow();
-                row.Cells[0].AddParagraph(PAL.Key.ToString());
-                row.Cells[5].AddParagraph(PAL.Value.Attributes.Description);
+                row.Cells[0].AddParagraph(einDGM.Key.ToString());
+                row.Cells[5].AddParagraph(einDGM.Value.Attributes.Description);
 
                 int i = 0;
 
@@ -332,7 +332,7 @@ namespace WELDEVIA
                 // models times points.
                 foreach (KeyValuePair<int, CL_obmenoPoint> PointAndAttribute in Daten.Gemischt.Points.PointEntries)
                 {
-                    if (!PointAndAttribute.Value.KeysOfDedicatedDgms.Contains(PAL.Key)) continue;
+                    if (!PointAndAttribute.Value.KeysOfDedicatedDgms.Contains(einDGM.Key)) continue;
                     row = table.AddRow();
                     row.Cells[1].AddParagraph(PointAndAttribute.Value.Attributes.PointNo);
                     row.Cells[2].AddParagraph(String.Format("{0:F3}", PointAndAttribute.Value.obmenoPoint.X));

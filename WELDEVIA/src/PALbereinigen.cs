@@ -106,40 +106,40 @@ namespace WELDEVIA
             List<int> ToDeleteKeysList = new List<int>();
             Dictionary<CL_obmenoPoint, List<CL_obmenoPoint>> ToDeleteMultiKeyValuePair = new Dictionary<CL_obmenoPoint, List<CL_obmenoPoint>>();
             SerializableDictionary<int, CL_obmenoPoint> PointList = PAL.Points.PointEntries;
-            var tempList = PointList.Values.ToList();
+            var WerteListe = PointList.Values.ToList();
 
-            NullKoordinaten = tempList.FindAll(o => Daten.Parameter.Bereinigen_Null_Loeschen && EqualsNull(o.obmenoPoint));
+            NullKoordinaten = WerteListe.FindAll(o => Daten.Parameter.Bereinigen_Null_Loeschen && EqualsNull(o.obmenoPoint));
 
             foreach (var kvp in PointList)
             {
                 // A point already marked as a duplicate does not start its own group, so each
                 // point is reported at most once as a duplicate.
                 if (ToDeleteKeysList.Contains(kvp.Key)) continue;
-                List<CL_obmenoPoint> temp;
+                List<CL_obmenoPoint> Treffer;
                 if (Mischen)
                 {
                     // The search includes the current point itself, because its distance is 0, so
                     // a group needs a Count above 1.
-                    temp = tempList.FindAll(o => myEqualsPoint(kvp.Value, o, Daten.Parameter.Mischen_Abstand_cm / 100d));
+                    Treffer = WerteListe.FindAll(o => myEqualsPoint(kvp.Value, o, Daten.Parameter.Mischen_Abstand_cm / 100d));
                 }
                 else
                 {
-                    temp = tempList.FindAll(o => myEqualsPointAttr(kvp.Value, o, Daten.Parameter.Bereinigen_Abstand_cm / 100d));
+                    Treffer = WerteListe.FindAll(o => myEqualsPointAttr(kvp.Value, o, Daten.Parameter.Bereinigen_Abstand_cm / 100d));
                 }
-                // Points already marked under an earlier key are left out, so temp[0] is the
+                // Points already marked under an earlier key are left out, so Treffer[0] is the
                 // current point itself; any other match before it would have marked it already.
-                temp.RemoveAll(o => ToDeleteKeysList.Contains(PointList.ElementAt(tempList.IndexOf(o)).Key));
+                Treffer.RemoveAll(o => ToDeleteKeysList.Contains(PointList.ElementAt(WerteListe.IndexOf(o)).Key));
 
-                if (temp.Count > 1)
+                if (Treffer.Count > 1)
                 {
                     List<CL_obmenoPoint> PunktListe = new List<CL_obmenoPoint>();
-                    for (int i = 1; i < temp.Count; i++)
+                    for (int i = 1; i < Treffer.Count; i++)
                     {
-                        // The position in tempList is mapped back to the key via ElementAt, which
+                        // The position in WerteListe is mapped back to the key via ElementAt, which
                         // assumes Values and the enumeration keep the same order. IndexOf finds
                         // the first reference-equal entry.
-                        ToDeleteKeysList.Add(PointList.ElementAt(tempList.IndexOf(temp[i])).Key);
-                        PunktListe.Add(PointList.ElementAt(tempList.IndexOf(temp[i])).Value);
+                        ToDeleteKeysList.Add(PointList.ElementAt(WerteListe.IndexOf(Treffer[i])).Key);
+                        PunktListe.Add(PointList.ElementAt(WerteListe.IndexOf(Treffer[i])).Value);
                     }
                     ToDeleteMultiKeyValuePair.Add(kvp.Value, PunktListe);
                 }
@@ -157,22 +157,22 @@ namespace WELDEVIA
             List<int> ToDeleteKeysList = new List<int>();
             Dictionary<CL_obmenoLine, List<CL_obmenoLine>> ToDeleteMultiKeyValuePair = new Dictionary<CL_obmenoLine, List<CL_obmenoLine>>();
             SerializableDictionary<int, CL_obmenoLine> PolylineList = PAL.Lines.LineEntries;
-            var tempList = PolylineList.Values.ToList();
+            var WerteListe = PolylineList.Values.ToList();
 
             foreach (var kvp in PolylineList)
             {
                 if (ToDeleteKeysList.Contains(kvp.Key)) continue;
-                List<CL_obmenoLine> temp = tempList.FindAll(o => myEqualsLineAttr(kvp.Value, o, Daten.Parameter.Bereinigen_Abstand_cm / 100d));
-                // Lines already marked under an earlier key are left out, so temp[0] is the current line.
-                temp.RemoveAll(o => ToDeleteKeysList.Contains(PolylineList.ElementAt(tempList.IndexOf(o)).Key));
+                List<CL_obmenoLine> Treffer = WerteListe.FindAll(o => myEqualsLineAttr(kvp.Value, o, Daten.Parameter.Bereinigen_Abstand_cm / 100d));
+                // Lines already marked under an earlier key are left out, so Treffer[0] is the current line.
+                Treffer.RemoveAll(o => ToDeleteKeysList.Contains(PolylineList.ElementAt(WerteListe.IndexOf(o)).Key));
 
-                if (temp.Count > 1)
+                if (Treffer.Count > 1)
                 {
                     List<CL_obmenoLine> LinienListe = new List<CL_obmenoLine>();
-                    for (int i = 1; i < temp.Count; i++)
+                    for (int i = 1; i < Treffer.Count; i++)
                     {
-                        ToDeleteKeysList.Add(PolylineList.ElementAt(tempList.IndexOf(temp[i])).Key);
-                        LinienListe.Add(PolylineList.ElementAt(tempList.IndexOf(temp[i])).Value);
+                        ToDeleteKeysList.Add(PolylineList.ElementAt(WerteListe.IndexOf(Treffer[i])).Key);
+                        LinienListe.Add(PolylineList.ElementAt(WerteListe.IndexOf(Treffer[i])).Value);
                     }
                     ToDeleteMultiKeyValuePair.Add(kvp.Value, LinienListe);
                 }
@@ -234,20 +234,20 @@ namespace WELDEVIA
             List<int> ToDeleteKeysList = new List<int>();
             Dictionary<CL_obmenoDgm, List<CL_obmenoDgm>> ToDeleteMultiKeyValuePair = new Dictionary<CL_obmenoDgm, List<CL_obmenoDgm>>();
             SerializableDictionary<int, CL_obmenoDgm> DGMList = PAL.DGMs.DgmEntries;
-            var tempList = DGMList.Values.ToList();
+            var WerteListe = DGMList.Values.ToList();
 
             foreach (var kvp in DGMList)
             {
                 if (ToDeleteKeysList.Contains(kvp.Key)) continue;
-                List<CL_obmenoDgm> temp = tempList.FindAll(o => myEqualsDGM(kvp.Value, o));
+                List<CL_obmenoDgm> Treffer = WerteListe.FindAll(o => myEqualsDGM(kvp.Value, o));
 
-                if (temp.Count > 1)
+                if (Treffer.Count > 1)
                 {
                     List<CL_obmenoDgm> DGMListe = new List<CL_obmenoDgm>();
-                    for (int i = 1; i < temp.Count; i++)
+                    for (int i = 1; i < Treffer.Count; i++)
                     {
-                        ToDeleteKeysList.Add(DGMList.ElementAt(tempList.IndexOf(temp[i])).Key);
-                        DGMListe.Add(DGMList.ElementAt(tempList.IndexOf(temp[i])).Value);
+                        ToDeleteKeysList.Add(DGMList.ElementAt(WerteListe.IndexOf(Treffer[i])).Key);
+                        DGMListe.Add(DGMList.ElementAt(WerteListe.IndexOf(Treffer[i])).Value);
                     }
                     ToDeleteMultiKeyValuePair.Add(kvp.Value, DGMListe);
                 }
